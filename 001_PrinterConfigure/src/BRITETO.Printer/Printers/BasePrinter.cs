@@ -1,0 +1,808 @@
+using System;
+
+using System.IO;
+
+using System.IO.Ports;
+
+using System.Threading;
+
+using System.Net.Sockets;
+
+using System.Windows.Forms;
+
+using System.Collections.Generic;
+
+using BRITETO.EntLib.Ports;
+using BRITETO.ProvideBase;
+
+
+
+namespace BRITETO.Printer
+{
+	public partial class BasePrinter
+	{
+		public bool DFUUpdata(string fileName)
+		{
+			DownloadNoticeEventArgs downloadNoticeEventArgs = new DownloadNoticeEventArgs();
+			if (string.IsNullOrEmpty(fileName) || !File.Exists(fileName))
+			{
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
+				downloadNoticeEventArgs.ErrorMessage = PrinterConfigure.ResourceMine.NoSelectedFiles;
+				downloadNoticeEventArgs.OccuredException = null;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				return false;
+			}
+			int num = 0;
+			long num2 = 0L;
+			int num3 = GlobalConst.DFUPacketSize512.Contains(',' + this.modelName + ',') ? 512 : 2048;
+			long num4 = 0L;
+			bool result = false;
+			bool isOpen = this.currentPort.IsOpen;
+			using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+			{
+				num += Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(num3)));
+				num2 += fileStream.Length;
+			}
+			downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CountPackets;
+			downloadNoticeEventArgs.FileCount = 1;
+			downloadNoticeEventArgs.TotalFileSize = num2;
+			downloadNoticeEventArgs.TotalPackageCount = num;
+			this.FireDownloadEvent(downloadNoticeEventArgs);
+			try
+			{
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.OpenPort;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				if (!isOpen)
+				{
+					this.InitPortForDownloadFonts();
+				}
+				else
+				{
+					this.currentPort.ClosePort();
+					this.currentPort.OpenPort();
+				}
+				long num5 = 0L;
+				byte[] array = null;
+				int num6 = 0;
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.StartDownload;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				do
+				{
+					num6++;
+					result = false;
+					byte[] array2 = new byte[2];
+					byte[] array3 = new byte[]
+					{
+						18,
+						77
+					};
+					try
+					{
+						this.currentPort.WriteData(array3, 0, array3.Length);
+						int num7 = 0;
+						try
+						{
+							num7 = this.ReadData(ref array2, 0, 2);
+						}
+						catch (TimeoutException)
+						{
+						}
+						if (num7 == 2 && array2[0] == 79 && array2[1] == 75)
+						{
+							result = true;
+						}
+					}
+					catch (Exception ex)
+					{
+						result = false;
+						throw ex;
+					}
+				}
+				while (!result && num6<2 && !this.CancelCommunication);
+				if (!result)
+				{
+					throw new ExceptionData(PrinterConfigure.ResourceMine.FWUpdateError, ExceptionAction.All);
+				}
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
+				downloadNoticeEventArgs.TotalDownloadedSize = 0L;
+				downloadNoticeEventArgs.TotalDownloadedPackageCount = 0;
+				byte b = 10;
+				byte b2 = 2;
+				byte[] array5 = new byte[(int)b + num3 + (int)b2];
+				array5[0] = 221;
+				array5[1] = 204;
+				array5[2] = 187;
+				array5[3] = 170;
+				for (int i = 4; i < (int)b; i++)
+				{
+					array5[i] = 0;
+				}
+				array = new byte[(int)(b2 + 10)];
+				if (this.CancelCommunication)
+				{
+					return false;
+				}
+				result = false;
+				using (FileStream fileStream2 = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				{
+					int num8 = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream2.Length) / Convert.ToDouble(num3)));
+					if (fileStream2.Length % (long)num3 == 0L)
+					{
+						num8++;
+					}
+					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
+					int num9 = fileName.LastIndexOf("\\");
+					downloadNoticeEventArgs.CurrentFileName = ((num9 > 0) ? fileName.Substring(num9 + 1) : fileName);
+					downloadNoticeEventArgs.CurrentFileItemNo = 1;
+					downloadNoticeEventArgs.CurrentFileSize = fileStream2.Length;
+					downloadNoticeEventArgs.CurrentFilePackageCount = num8;
+					downloadNoticeEventArgs.CurrentFilePackageNo = 0;
+					downloadNoticeEventArgs.CurrentDownloadSize = 0L;
+					this.FireDownloadEvent(downloadNoticeEventArgs);
+					int num10 = (int)fileStream2.Length;
+					num5 = 0L;
+					for (int j = 0; j < num8; j++)
+					{
+						if (this.CancelCommunication)
+						{
+							return false;
+						}
+						int num11;
+						if (num10 > num3)
+						{
+							num11 = num3;
+							num10 -= num11;
+						}
+						else
+						{
+							num11 = num10;
+						}
+						if (num11 > 0)
+						{
+							fileStream2.Read(array5, (int)b, num11);
+						}
+						if (num11 < num3)
+						{
+							for (int k = num11; k < num3; k++)
+							{
+								array5[k + (int)b] = 0;
+							}
+						}
+						ByteArrayUtility.Int32ToByteArray(j, array5, 4);
+						ByteArrayUtility.ShortToByteArray((short)num11, array5, 8);
+						int num12 = 0;
+						for (int l = 0; l < (int)b + num11; l++)
+						{
+							num12 += (int)array5[l];
+							num12 &= 65535;
+						}
+						ByteArrayUtility.ShortToByteArray((short)num12, array5, (int)b + num3);
+						int num13 = 0;
+						do
+						{
+							try
+							{
+								for (int m = 0; m < array.Length; m++)
+								{
+									array[m] = 0;
+								}
+								this.currentPort.WriteData(array5, 0, (int)b + num3 + 2);
+								int num14 = 0;
+								int num15 = 0;
+								int num16 = array.Length;
+								int num17 = 0;
+								do
+								{
+									try
+									{
+										num14 = 0;
+										num14 += this.currentPort.ReadData(array, num15, num16);
+										num15 += num14;
+										num16 -= num14;
+									}
+									catch (TimeoutException)
+									{
+									}
+									if (num16 > 0)
+									{
+										Thread.Sleep(++num17 * 3);
+									}
+								}
+								while (num16 > 0 && num17 < 5 && !this.CancelCommunication);
+								if (num16 > 0)
+								{
+									throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
+								}
+								result = true;
+								for (int n = 0; n < 8; n++)
+								{
+									if (array[n] != array5[n])
+									{
+										result = false;
+										break;
+									}
+								}
+								if (result && array[8] == 0 && array[9] == 0)
+								{
+									num12 = 0;
+									for (int num18 = 0; num18 < 10; num18++)
+									{
+										num12 += (int)array[num18];
+										num12 &= 65535;
+									}
+									result = (array[10] == (byte)(num12 & 255) && array[11] == (byte)((num12 & 65280) >> 8));
+								}
+								else
+								{
+									result = false;
+								}
+							}
+							catch (Exception ex2)
+							{
+								result = false;
+								throw ex2;
+							}
+							if (result)
+							{
+								break;
+							}
+						}
+						while (num13++ < 3 && !this.CancelCommunication);
+						if (result)
+						{
+							num5 += (long)num11;
+							num4 += (long)num11;
+							downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CompleteOnePacket;
+							downloadNoticeEventArgs.CurrentFilePackageNo = j;
+							downloadNoticeEventArgs.CurrentDownloadSize = num5;
+							downloadNoticeEventArgs.TotalDownloadedSize = num4;
+							downloadNoticeEventArgs.TotalDownloadedPackageCount += 1;
+							this.FireDownloadEvent(downloadNoticeEventArgs);
+						}
+					}
+				}
+			}
+			catch (Exception ex3)
+			{
+				if (!this.CancelCommunication)
+				{
+					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
+					downloadNoticeEventArgs.ErrorMessage = ((ex3 is ExceptionData) ? ((ExceptionData)ex3).Message : ex3.Message);
+					downloadNoticeEventArgs.OccuredException = ex3;
+					this.FireDownloadEvent(downloadNoticeEventArgs);
+					return false;
+				}
+			}
+			finally
+			{
+				if (this.currentPort != null)
+				{
+					this.currentPort.ClosePort();
+					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.ClosePort;
+					this.FireDownloadEvent(downloadNoticeEventArgs);
+				}
+				this.CancelCommunication = false;
+			}
+			if (!this.CancelCommunication)
+			{
+				downloadNoticeEventArgs.EventType = (result ? DownloadNoticeEventType.DowloandFinish : DownloadNoticeEventType.DownloadFailed);
+				downloadNoticeEventArgs.TotalDownloadedSize = num4;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				return result;
+			}
+			return false;
+		}
+		public bool DownloadBelviNo(string fileName)
+		{
+			DownloadNoticeEventArgs downloadNoticeEventArgs = new DownloadNoticeEventArgs();
+			if (string.IsNullOrEmpty(fileName) || !File.Exists(fileName))
+			{
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
+				downloadNoticeEventArgs.ErrorMessage = PrinterConfigure.ResourceMine.NoSelectedFiles;
+				downloadNoticeEventArgs.OccuredException = null;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				return false;
+			}
+			Command_BelviNo command_BelviNo = new Command_BelviNo();
+			byte[] array = null;
+			string text = null;
+			byte[] array2 = null;
+			int num = 0;
+			long num2 = 0L;
+			int num3 = 18;
+			int num4 = 1024 - num3;
+			long num5 = 0L;
+			bool result = false;
+			bool isOpen = this.currentPort.IsOpen;
+			try
+			{
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.OpenPort;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				if (!isOpen)
+				{
+					this.InitPortForDownloadFonts();
+				}
+				else
+				{
+					this.currentPort.ClosePort();
+					this.currentPort.OpenPort();
+				}
+				this.ReadOldData();
+				byte[] array3 = command_BelviNo.Create_MaxLength();
+				this.currentPort.WriteData(array3, 0, array3.Length);
+				try
+				{
+					array = new byte[32];
+					int num6 = this.ReadData(ref array);
+					if (num6 > 0)
+					{
+						array3 = new byte[num6];
+						for (int i = 0; i < array3.Length; i++)
+						{
+							array3[i] = array[i];
+						}
+						if (command_BelviNo.Decode_MaxLength(array3, out text))
+						{
+							num4 = command_BelviNo.PacketSize;
+						}
+					}
+				}
+				catch (TimeoutException)
+				{
+				}
+				using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				{
+					num += Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(num4)));
+					num2 += fileStream.Length;
+					array2 = new byte[fileStream.Length];
+					fileStream.Read(array2, 0, array2.Length);
+				}
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CountPackets;
+				downloadNoticeEventArgs.FileCount = 1;
+				downloadNoticeEventArgs.TotalFileSize = num2;
+				downloadNoticeEventArgs.TotalPackageCount = num;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				result = false;
+				array3 = command_BelviNo.Create_File_Start(Command_BelviNo.FileType.MCU, array2.Length);
+				this.currentPort.WriteData(array3, 0, array3.Length);
+				try
+				{
+					array = new byte[32];
+					int num7 = this.ReadData(ref array);
+					if (num7 > 0)
+					{
+						array3 = new byte[num7];
+						for (int j = 0; j < array3.Length; j++)
+						{
+							array3[j] = array[j];
+						}
+						if (command_BelviNo.Decode_File_Start(array3, out text))
+						{
+							result = true;
+						}
+					}
+				}
+				catch (TimeoutException)
+				{
+				}
+				if (!result)
+				{
+					throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
+				}
+				long num8 = 0L;
+				byte[] recvBuffer = new byte[num3 - 1];
+				int num9 = 0;
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.StartDownload;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
+				downloadNoticeEventArgs.TotalDownloadedSize = 0L;
+				downloadNoticeEventArgs.TotalDownloadedPackageCount = 0;
+				if (this.CancelCommunication)
+				{
+					return false;
+				}
+				result = false;
+				List<byte[]> list = command_BelviNo.Create_File_Download(array2);
+				int num10 = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(num2) / Convert.ToDouble(num4)));
+				if (num2 % (long)num4 == 0L)
+				{
+					num10++;
+				}
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
+				int num11 = fileName.LastIndexOf("\\");
+				downloadNoticeEventArgs.CurrentFileName = ((num11 > 0) ? fileName.Substring(num11 + 1) : fileName);
+				downloadNoticeEventArgs.CurrentFileItemNo = 1;
+				downloadNoticeEventArgs.CurrentFileSize = num2;
+				downloadNoticeEventArgs.CurrentFilePackageCount = num10;
+				downloadNoticeEventArgs.CurrentFilePackageNo = 0;
+				downloadNoticeEventArgs.CurrentDownloadSize = 0L;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				int num12 = (int)num2;
+				num8 = 0L;
+				for (int k = 0; k < num10; k++)
+				{
+					if (this.CancelCommunication)
+					{
+						return false;
+					}
+					byte[] array4 = list[k];
+					int num13;
+					if (k == num10 - 1)
+					{
+						num13 = num12;
+					}
+					else
+					{
+						num13 = num4;
+						num12 -= num13;
+					}
+					result = false;
+					num9 = 0;
+					while (!result && num9++ < 3 && !this.CancelCommunication)
+					{
+						try
+						{
+							result = false;
+							for (int l = 0; l < recvBuffer.Length; l++)
+							{
+								recvBuffer[l] = 0;
+							}
+							this.currentPort.WriteData(array4, 0, array4.Length);
+							int num14 = 0;
+							int num15 = 0;
+							int num16 = recvBuffer.Length;
+							int num17 = 0;
+							do
+							{
+								try
+								{
+									num14 = 0;
+									num14 += this.currentPort.ReadData(recvBuffer, num15, num16);
+									num15 += num14;
+									num16 -= num14;
+								}
+								catch (TimeoutException)
+								{
+								}
+								if (num16 > 0)
+								{
+									num17++;
+									Thread.Sleep(50);
+								}
+							}
+							while (num16 > 0 && num17 < 5 && !this.CancelCommunication);
+							byte[] array5 = new byte[num15];
+							for (int m = 0; m < array5.Length; m++)
+							{
+								array5[m] = recvBuffer[m];
+							}
+							if (array5.Length > 0)
+							{
+								result = command_BelviNo.Decode_File_Download(array5, out text);
+							}
+						}
+						catch (Exception)
+						{
+							result = false;
+						}
+					}
+					if (!result)
+					{
+						throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
+					}
+					num8 += (long)num13;
+					num5 += (long)num13;
+					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CompleteOnePacket;
+					downloadNoticeEventArgs.CurrentFilePackageNo = k;
+					downloadNoticeEventArgs.CurrentDownloadSize = num8;
+					downloadNoticeEventArgs.TotalDownloadedSize = num5;
+					downloadNoticeEventArgs.TotalDownloadedPackageCount += 1;
+					this.FireDownloadEvent(downloadNoticeEventArgs);
+				}
+				result = false;
+				array3 = command_BelviNo.Create_File_End();
+				this.currentPort.WriteData(array3, 0, array3.Length);
+				try
+				{
+					array = new byte[32];
+					int num18 = this.ReadData(ref array);
+					if (num18 > 0)
+					{
+						array3 = new byte[num18];
+						for (int n = 0; n < array3.Length; n++)
+						{
+							array3[n] = array[n];
+						}
+						if (command_BelviNo.Decode_File_End(array3, out text))
+						{
+							result = true;
+						}
+					}
+				}
+				catch (TimeoutException)
+				{
+				}
+				if (!result)
+				{
+					throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
+				}
+				result = false;
+				array3 = command_BelviNo.Create_UpdateCMD();
+				this.currentPort.WriteData(array3, 0, array3.Length);
+				try
+				{
+					array = new byte[32];
+					int num19 = this.ReadData(ref array);
+					if (num19 > 0)
+					{
+						array3 = new byte[num19];
+						for (int num20 = 0; num20 < array3.Length; num20++)
+						{
+							array3[num20] = array[num20];
+						}
+						if (command_BelviNo.Decode_UpdateCMD(array3, out text))
+						{
+							result = true;
+						}
+					}
+				}
+				catch (TimeoutException)
+				{
+				}
+				if (!result)
+				{
+					throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
+				}
+			}
+			catch (Exception ex)
+			{
+				if (!this.CancelCommunication)
+				{
+					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
+					downloadNoticeEventArgs.ErrorMessage = ((ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message);
+					downloadNoticeEventArgs.OccuredException = ex;
+					this.FireDownloadEvent(downloadNoticeEventArgs);
+					return false;
+				}
+			}
+			finally
+			{
+				if (this.currentPort != null)
+				{
+					this.currentPort.ClosePort();
+					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.ClosePort;
+					this.FireDownloadEvent(downloadNoticeEventArgs);
+				}
+				this.CancelCommunication = false;
+			}
+			if (!this.CancelCommunication)
+			{
+				downloadNoticeEventArgs.EventType = (result ? DownloadNoticeEventType.DowloandFinish : DownloadNoticeEventType.DownloadFailed);
+				downloadNoticeEventArgs.TotalDownloadedSize = num5;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				return result;
+			}
+			return false;
+		}
+		public bool DFUUpdataByESC(string fileName)
+		{
+			DownloadNoticeEventArgs downloadNoticeEventArgs = new DownloadNoticeEventArgs();
+			if (string.IsNullOrEmpty(fileName) || !File.Exists(fileName))
+			{
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
+				downloadNoticeEventArgs.ErrorMessage = PrinterConfigure.ResourceMine.NoSelectedFiles;
+				downloadNoticeEventArgs.OccuredException = null;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				return false;
+			}
+			int num = 0;
+			long num2 = 0L;
+			int num3 = 2016;
+			long num4 = 0L;
+			bool result = false;
+			bool isOpen = this.currentPort.IsOpen;
+			using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+			{
+				num += Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(num3)));
+				num2 += fileStream.Length;
+			}
+			downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CountPackets;
+			downloadNoticeEventArgs.FileCount = 1;
+			downloadNoticeEventArgs.TotalFileSize = num2;
+			downloadNoticeEventArgs.TotalPackageCount = num;
+			this.FireDownloadEvent(downloadNoticeEventArgs);
+			try
+			{
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.OpenPort;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				if (!isOpen)
+				{
+					this.InitPortForDownloadFonts();
+				}
+				else
+				{
+					this.currentPort.ClosePort();
+					this.currentPort.OpenPort();
+				}
+				long num5 = 0L;
+				byte[] array = null;
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.StartDownload;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
+				downloadNoticeEventArgs.TotalDownloadedSize = 0L;
+				downloadNoticeEventArgs.TotalDownloadedPackageCount = 0;
+				bool flag = this.CheckVersionESC((!GlobalConst.IsbtnDFUByBT_L200Ver.Contains(","+this.ModelName+",")) ? "2.0.3" : "3.0.2", 0);
+				byte b = (byte)((!flag) ? 19 : 29);
+				byte[] array2 = null;
+				array = new byte[8];
+				if (this.CancelCommunication)
+				{
+					return false;
+				}
+				result = false;
+				using (FileStream fileStream2 = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				{
+					int num7 = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream2.Length) / Convert.ToDouble(num3)));
+					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
+					int num8 = fileName.LastIndexOf("\\");
+					downloadNoticeEventArgs.CurrentFileName = ((num8 > 0) ? fileName.Substring(num8 + 1) : fileName);
+					downloadNoticeEventArgs.CurrentFileItemNo = 1;
+					downloadNoticeEventArgs.CurrentFileSize = fileStream2.Length;
+					downloadNoticeEventArgs.CurrentFilePackageCount = num7;
+					downloadNoticeEventArgs.CurrentFilePackageNo = 0;
+					downloadNoticeEventArgs.CurrentDownloadSize = 0L;
+					this.FireDownloadEvent(downloadNoticeEventArgs);
+					int num9 = (int)fileStream2.Length;
+					num5 = 0L;
+					for (int i = 0; i < num7; i++)
+					{
+						if (this.CancelCommunication)
+						{
+							return false;
+						}
+						int num10;
+						if (num9 > num3)
+						{
+							num10 = num3;
+							num9 -= num10;
+						}
+						else
+						{
+							num10 = num9;
+						}
+						array2 = new byte[(int)b + num10];
+						if (!flag)
+						{
+							array2[0] = 27;
+							array2[1] = 29;
+							array2[2] = 63;
+							array2[3] = 48;
+							array2[4] = 49;
+							array2[5] = 10;
+							array2[6] = 0;
+						}
+						else
+						{
+							array2[0] = 27;
+							array2[1] = 28;
+							array2[2] = 38;
+							array2[3] = 32;
+							array2[4] = 86;
+							array2[5] = 49;
+							array2[6] = 32;
+							array2[7] = 100;
+							array2[8] = 111;
+							array2[9] = 32;
+							array2[10] = 34;
+							array2[11] = 111;
+							array2[12] = 116;
+							array2[13] = 97;
+							array2[14] = 34;
+							array2[15] = 13;
+							array2[16] = 10;
+						}
+						if (num10 > 0)
+						{
+							fileStream2.Read(array2, (int)b, num10);
+						}
+						ByteArrayUtility.Int32ToByteArray(i * num3, array2, 7 + (flag ? 10 : 0));
+						ByteArrayUtility.Int32ToByteArray(num10, array2, 11 + (flag ? 10 : 0));
+						uint num11 = this.crc32(array2, (uint)(19 + (flag ? 10 : 0)), (uint)num10);
+						ByteArrayUtility.Int32ToByteArray((long)((ulong)num11), array2, 15 + (flag ? 10 : 0));
+						int num12 = 0;
+						do
+						{
+							try
+							{
+								for (int j = 0; j < array.Length; j++)
+								{
+									array[j] = 0;
+								}
+								this.currentPort.WriteData(array2, 0, array2.Length);
+								Thread.Sleep((i != num7 - 1) ? 50 : 4500);
+								int num13 = 0;
+								int num14 = 0;
+								int num15 = array.Length;
+								int num16 = 0;
+								do
+								{
+									try
+									{
+										num13 = 0;
+										num13 += this.currentPort.ReadData(array, num14, num15);
+										num14 += num13;
+										num15 -= num13;
+									}
+									catch (TimeoutException)
+									{
+									}
+									if (num15 > 0)
+									{
+										Thread.Sleep(++num16 * 30);
+									}
+								}
+								while (num15 > 0 && num16 < 5 && !this.CancelCommunication);
+								if (num15 > 0)
+								{
+									throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
+								}
+								result = (array[0] == 27 && array[1] == 28 && array[2] == 38 && array[7] == 0);
+							}
+							catch (Exception ex)
+							{
+								result = false;
+								throw ex;
+							}
+							if (result)
+							{
+								break;
+							}
+						}
+						while (num12++ < 3 && !this.CancelCommunication);
+						if (!result)
+						{
+							throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontAsFileCodeError, ExceptionAction.All);
+						}
+						num5 += (long)num10;
+						num4 += (long)num10;
+						downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CompleteOnePacket;
+						downloadNoticeEventArgs.CurrentFilePackageNo = i;
+						downloadNoticeEventArgs.CurrentDownloadSize = num5;
+						downloadNoticeEventArgs.TotalDownloadedSize = num4;
+						downloadNoticeEventArgs.TotalDownloadedPackageCount += 1;
+						this.FireDownloadEvent(downloadNoticeEventArgs);
+					}
+				}
+			}
+			catch (Exception ex2)
+			{
+				if (!this.CancelCommunication)
+				{
+					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
+					downloadNoticeEventArgs.ErrorMessage = ((ex2 is ExceptionData) ? ((ExceptionData)ex2).Message : ex2.Message);
+					downloadNoticeEventArgs.OccuredException = ex2;
+					this.FireDownloadEvent(downloadNoticeEventArgs);
+					return false;
+				}
+			}
+			finally
+			{
+				if (this.currentPort != null)
+				{
+					this.currentPort.ClosePort();
+					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.ClosePort;
+					this.FireDownloadEvent(downloadNoticeEventArgs);
+				}
+				this.CancelCommunication = false;
+			}
+			if (!this.CancelCommunication)
+			{
+				downloadNoticeEventArgs.EventType = (result ? DownloadNoticeEventType.DowloandFinish : DownloadNoticeEventType.DownloadFailed);
+				downloadNoticeEventArgs.TotalDownloadedSize = num4;
+				this.FireDownloadEvent(downloadNoticeEventArgs);
+				return result;
+			}
+			return false;
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace BRITETO.Printer.PrinterConfigure.BRITETO.Printer.Cmn
+{
+    class GlobalReadme01
+    {
+    }
+}
