@@ -57,8 +57,15 @@ namespace PrinterStandIn
         // What the printer holds; everything set over the wire is kept for the life of the process.
         readonly Dictionary<string, string> vals = new Dictionary<string, string> {
             { "printer_version", "1.0.0" }, { "decode", "1" }, { "paper", "1200" }, { "paper_ad", "1500" },
-            { "rfid_power_level", "100" }, { "rfid_rssi_level", "50" }, { "rfid_version", "1.0.0" } };
+            { "rfid_power_level", "100" }, { "rfid_rssi_level", "50" }, { "rfid_version", "1.0.0" }, { "AdValue", "1500" } };
         readonly Dictionary<int, byte[]> keys = new Dictionary<int, byte[]>();   // area << 16 | key
+        // Keys held before they are set, in every area, by Command_Key number: 2 print_density 2, 3 print_width 576,
+        // 13 cut_enable 1, 16 cut buzzer (on, 3 beeps, 2, 2), 18 buzzer_volum 2, 19 external buzzer (off, 1 beep),
+        // 20 uart_baudrate 9600, 21 uart_databits 8, 22 uart_stopbits 1, 229 AD threshold 800. The rest start as zeros.
+        static readonly Dictionary<int, byte[]> keyDefaults = new Dictionary<int, byte[]> {
+            { 2, new byte[] { 2 } }, { 3, BitConverter.GetBytes((short)576) }, { 13, new byte[] { 1 } }, { 16, new byte[] { 1, 3, 2, 2 } },
+            { 18, new byte[] { 2 } }, { 19, new byte[] { 0, 1, 0, 0 } }, { 20, BitConverter.GetBytes(9600) }, { 21, new byte[] { 8 } },
+            { 22, new byte[] { 1 } }, { 229, BitConverter.GetBytes(800) } };
         readonly Dictionary<string, string> tags = new Dictionary<string, string>(); // RFID tag data (hex text)
         byte[] hw = { 0x10, 0x05 };            // hardware bytes (FormSettingHardware reads [0] and [1])
         byte[] adThreshold = { 0x03, 0x20 };   // TP806L AD threshold, as GS I L sent it
@@ -185,7 +192,7 @@ namespace PrinterStandIn
                         var v = new byte[l];
                         if (w[0] == "getkey")
                         {
-                            if (keys.TryGetValue(area << 16 | key, out var s)) Array.Copy(s, v, Math.Min(l, s.Length));
+                            if (keys.TryGetValue(area << 16 | key, out var s) || keyDefaults.TryGetValue(key, out s)) Array.Copy(s, v, Math.Min(l, s.Length));
                             Answer(v);
                             Line($"getkey area={area} key={key} len={l} -> {Hex(v)}");
                             return q + 4 - p;
@@ -418,13 +425,13 @@ namespace PrinterStandIn
             return 12 + size;
         }
 
-        // Command_BelviNo frame: 55 AA, command (1 max length, 2 file start, 3 file data, 4 file end, 5 update),
-        // file type, packet number (4), value (4: file size / data offset), payload length (2), payload,
-        // CRC-32 of all bytes before it (4). Answer (17 bytes): 55 AA, command | 0x80, file type, packet number,
-        // value (packet size / file size / offset / bytes received), status (0 = ok), CRC-32 of the 13 before it.
+        // Command_BelviNo frame: AA 55, command (1 max length, 2 file start, 3 file data, 4 file end, 5 update),
+        // file type, value 1 (4: file size / packet number), value 2 (4: data offset), payload length (2), payload,
+        // CRC-32 of all bytes before it (4). Answer (17 bytes): 55 AA, command, status (0 = ok), value 1 as sent,
+        // value (packet size / file size / offset / bytes received), 0, CRC-32 of the 13 before it.
         int BelviNo(int p, int n, bool quiet)
         {
-            int m = Match(p, n, 0x55, 0xAA);
+            int m = Match(p, n, 0xAA, 0x55);
             if (m < 1) return m;
             if (n < 3) return 0;
             int cmd = b[p + 2];
@@ -441,7 +448,7 @@ namespace PrinterStandIn
                 switch (cmd)
                 {
                     case 1: val = (uint)BelviNoSize; what = "max length"; break;
-                    case 2: NewImage(); belviNoDeclared = val; what = $"file start type={b[p + 3]} size={val}"; break;
+                    case 2: NewImage(); val = pkt; belviNoDeclared = val; what = $"file start type={b[p + 3]} size={val}"; break;
                     case 3:
                         what = $"packet {pkt} offset={val} len={l}";
                         if (pkt == RejectPacket) st = 2; else Store(val, p + 14, l);
@@ -455,10 +462,9 @@ namespace PrinterStandIn
                 }
             }
             var a = new byte[17];
-            a[0] = 0x55; a[1] = 0xAA; a[2] = (byte)(cmd | 0x80); a[3] = b[p + 3];
+            a[0] = 0x55; a[1] = 0xAA; a[2] = (byte)cmd; a[3] = st;
             BitConverter.GetBytes(pkt).CopyTo(a, 4);
             BitConverter.GetBytes(val).CopyTo(a, 8);
-            a[12] = st;
             BitConverter.GetBytes(Crc32(a, 0, 13)).CopyTo(a, 13);
             Answer(a);
             Line($"BelviNo {what} -> {Hex(a)} {StatusText(st)}");

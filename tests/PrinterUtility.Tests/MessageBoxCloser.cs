@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
+// Forms and their message boxes share Application.OpenForms: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PrinterUtility.Tests
 {
     // Closes the message boxes (and other modal windows) that the code under test opens on this thread, and keeps their texts.

@@ -1,3 +1,5 @@
+using System;
+
 namespace BRITETO.Printer
 {
     public partial class GlobalDevBriteto
@@ -14,6 +16,22 @@ namespace BRITETO.Printer
         public static void InitPara_ModelName()
         {
             GlobalDalnerixVar.PrinterBasName__01 = "";
+        }
+
+        // 读打印机的机内码 (GDS getval "machine_code"); 端口已打开. 读成功返回 true;
+        // tmpfIsToBeCaught 时出错不抛出, 错误放在 tmpfMsg
+        public static bool GetBritetoMachineCode(ref string tmpfCode, BasePrinter tmpfPrinter, PrinterGDS tmpfGDS, object tmpfOwner, ref string tmpfMsg, bool tmpfIsToBeCaught)
+        {
+            try
+            {
+                tmpfCode = (tmpfGDS ?? new PrinterGDS(tmpfPrinter)).GetVal("machine_code");
+                return tmpfCode != "";
+            }
+            catch (Exception ex) when (tmpfIsToBeCaught)
+            {
+                tmpfMsg = ex.Message;
+                return false;
+            }
         }
     }
 }

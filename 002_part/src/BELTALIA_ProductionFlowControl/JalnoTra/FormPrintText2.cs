@@ -639,14 +639,14 @@ namespace JalnoTra
 
                     if (!GlobalUtilityVar.GIsDebug_01)
                     {
-                        printer.DirectIO(bData, 0, bData.Length, true);
+                        printer.DirectIO(bData, 0, i, true);
                     }
                     else
                     {
                         if (GlobalUtilityVar.GIsDebug_01
                             && GlobalUtilityVar.GDbgFTN_01.Contains("," + GlobalUtilityVar.GDbgModelName + ","))
                         {
-                            printer.MY_DirectIO(bData, 0, bData.Length, true, ref iErrNumber, ref sShowMsg_01, ref sErrMsg);
+                            printer.MY_DirectIO(bData, 0, i, true, ref iErrNumber, ref sShowMsg_01, ref sErrMsg);
 
                             if (iErrNumber != 1)
                             {
@@ -657,7 +657,7 @@ namespace JalnoTra
                         }
                         else
                         {
-                            printer.DirectIO(bData, 0, bData.Length, true);
+                            printer.DirectIO(bData, 0, i, true);
                         }
                     }
                 }

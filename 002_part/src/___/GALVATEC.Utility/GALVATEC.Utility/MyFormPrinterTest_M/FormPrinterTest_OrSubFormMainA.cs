@@ -262,7 +262,7 @@ namespace JalnoTra
                     tp_bool = GlobalDalnerixFuncFTN.GetFTNIsByModelName
                         (GlobalCmnDalnerixVar.ModelName2ModelName(tmpf_PrinterName),
                         GlobalConstVar.CFTNNo_IsbtnPrintConfigInfo_Type01,
-                        out tp_out_FTNVal);
+                        ref tp_out_FTNVal);
 
                     if (tp_bool)
                     {
@@ -278,7 +278,7 @@ namespace JalnoTra
                     tp_bool = GlobalDalnerixFuncFTN.GetFTNIsByModelName
                         (GlobalCmnDalnerixVar.ModelName2ModelName(tmpf_PrinterName),
                         GlobalConstVar.CFTNNo_IsbtnPrintConfigInfo_Type02,
-                        out tp_out_FTNVal);
+                        ref tp_out_FTNVal);
 
                     if (tp_bool)
                     {
@@ -297,7 +297,7 @@ namespace JalnoTra
 
                         byte outVal = 0;
                         tmp_commKey.GetVal(tmpf_iFactory,
-                            Command_Key.PARA_protocol, out outVal);
+                            Command_Key.PARA_protocol, ref outVal);
 
                         if (outVal == 1)
                         {
