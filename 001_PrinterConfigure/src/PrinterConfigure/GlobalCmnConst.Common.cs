@@ -47,7 +47,7 @@ namespace BRITETO.Printer
         public static string FTN_DoAfterInitPara_1__When_DoForAll = ",HM-A400,"; // 读到机内码后按它重设机型的权限
         public static string FTN_DoSaveParamZone = ",,";
         public static string FTN_FormFunctionTest_btnFWUpdateEnabled_DevPortUSB__01_IsY = ",,";
-        public static string FTN_GetConnectTest_DoStyle__01_JustOpenPort = ",,";
+        public static string FTN_GetConnectTest_DoStyle__01_JustOpenPort = ",PPTII-A(LPT),"; // 并口机型不回状态: 连接测试只打开端口
         public static string FTN_IsbtnHardwareInfo_NotFactory = ",TP80BE,"; // 非工厂版本也能打开硬件设置 (FormSettingHardware), 用 TP80BE 试
         public static string FTN_IsbtnPrintConfigInfo_Type01 = ",,";
         public static string FTN_IsbtnPrintConfigInfo_Type02 = ",,";

@@ -145,7 +145,6 @@ namespace JalnoTra
         {
             try
             {
-                Action_CheckSetCurrentPrinter(is_show_info: true);
                 using (OpenFileDialog ofd = new OpenFileDialog())
                 {
                     ofd.Filter = MyResources.allFile + "|*.*";
@@ -154,6 +153,7 @@ namespace JalnoTra
                     {
                         return;
                     }
+                    Action_CheckSetCurrentPrinter(is_show_info: true);
                     Act_FwUpdate(ofd.FileName);
                 }
             }

@@ -1,15 +1,9 @@
-using System.Drawing;
-using System.Windows.Forms;
-using BRITETO.Printer;
-
 namespace JalnoTra
 {
-    // OemCompany.CompanyUniSmart 的窗体: 与主窗体同用当前打印机, 显示它的机型与端口
-    public class FormMain_Udst : Form
+    // OemCompany.CompanyUniSmart 的窗体: 同 FormMain_PtcTstA, 显示主窗体当前打印机的机型与端口
+    public class FormMain_Udst : FormMain_PtcTstA
     {
         private static FormMain_Udst s_Frm;
-        private readonly Label lblPrinter = new Label();
-        private BasePrinter printer;
 
         // 唯一的实例 (关掉后再用时重建)
         public static FormMain_Udst GFrmMain_Udst
@@ -27,15 +21,6 @@ namespace JalnoTra
         public FormMain_Udst()
         {
             Text = "UniSmart";
-            ClientSize = new Size(320, 60);
-            lblPrinter.SetBounds(12, 12, 296, 36);
-            Controls.Add(lblPrinter);
-        }
-
-        public void SetPrinter(BasePrinter tmpfPrinter)
-        {
-            printer = tmpfPrinter;
-            lblPrinter.Text = printer == null ? "" : printer.ModelName + " (" + printer.PortType + ")";
         }
     }
 }
