@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading;
 using BRITETO.EntLib.Ports;
@@ -15,11 +16,22 @@ namespace BRITETO.Printer
 		// 一个应答里字节之间的最长间隔 (毫秒), 超过就算应答完了
 		internal const int ReadGap = 50;
 
-		// ESC t n 的代码页, 下标 = n (FormSetting_TP80BE 的 cmbCodepage 按这个次序列出这些名字)
-		private static readonly string[] CodeTables = ("PC437,Katakana,PC850,PC860,PC863,PC865,WPC1251,PC866,MIK,PC755,Iran,"
-			+ "Reserve 11,Reserve 12,Reserve 13,Reserve 14,PC862,WPC1252,WPC1253,PC852,PC858,Iran II,Latvian,PC864,ISO-8859-1,"
-			+ "PC737,WPC1257,Thai,PC720,PC855,PC857,WPC1250,PC775,WPC1254,WPC1255,WPC1256,WPC1258,ISO-8859-2,ISO-8859-3,"
-			+ "ISO-8859-4,ISO-8859-5,ISO-8859-6,ISO-8859-7,ISO-8859-8,ISO-8859-9,ISO-8859-15,Thai2").Split(',');
+		// ESC t n 的代码页: n 与它在 FormSetting_TP80BE 的 cmbCodepage 里的条目 (各语言相同)
+		private static readonly Dictionary<int, string> CodeTables = new Dictionary<int, string> {
+			{ 0, "PC437 (USA, Standard Europe)" }, { 1, "Katakana" }, { 2, "PC850 (Multilingual)" },
+			{ 3, "PC860 (Portuguese)" }, { 4, "PC863 (Canadian-French)" }, { 5, "PC865 (Nordic)" }, { 11, "PC851 (Greek)" },
+			{ 12, "PC853 (Turkish)" }, { 13, "PC857 (Turkish)" }, { 14, "PC737 (Greek)" }, { 15, "ISO8859-7 (Greek)" },
+			{ 16, "WPC1252 (Latin 1)" }, { 17, "PC866 (Cyrillic #2)" }, { 18, "PC852 (Latin 2)" }, { 19, "PC858 (Euro)" },
+			{ 20, "Thai Character Code 42" }, { 21, "Thai Character Code 11" }, { 22, "Thai Character Code 13" },
+			{ 23, "Thai Character Code 14" }, { 24, "Thai Character Code 16" }, { 25, "Thai Character Code 17" },
+			{ 26, "Thai Character Code 18" }, { 30, "TCVN-3 (Vietnamese) 1" }, { 31, "TCVN-3 (Vietnamese) 2" },
+			{ 32, "PC720 (Arabic)" }, { 33, "WPC775 (Baltic Rim)" }, { 34, "PC855 (Cyrillic)" }, { 35, "PC861 (Icelandic)" },
+			{ 36, "PC862 (Hebrew)" }, { 37, "PC864 (Arabic)" }, { 38, "PC869 (Greek)" }, { 39, "ISO8859-2 (Latin 2)" },
+			{ 40, "ISO8859-15 (Latin 9)" }, { 41, "PC1098 (Farsi)" }, { 42, "PC1118 (Lithuanian)" },
+			{ 43, "PC1119 (Lithuanian)" }, { 44, "PC1125 (Ukrainian)" }, { 45, "WPC1250 (Latin 2)" },
+			{ 46, "WPC1251 (Cyrillic)" }, { 47, "WPC1253 (Greek)" }, { 48, "WPC1254 (Turkish)" }, { 49, "WPC1255 (Hebrew)" },
+			{ 50, "WPC1256 (Arabic)" }, { 51, "WPC1257 (Baltic Rim)" }, { 52, "WPC1258 (Vietnamese)" },
+			{ 53, "KZ-1048 (Kazakhstan)" } };
 
 		protected string modelName;
 		protected IPortSettings portSettings;
@@ -300,11 +312,18 @@ namespace BRITETO.Printer
 		{
 			if (name != "")
 			{
-				int i = Array.IndexOf(CodeTables, name);
-				return i < 0 ? "" : i.ToString();
+				foreach (KeyValuePair<int, string> kv in CodeTables)
+				{
+					if (kv.Value == name)
+					{
+						return kv.Key.ToString();
+					}
+				}
+				return "";
 			}
 			int n;
-			return int.TryParse(index, out n) && n >= 0 && n < CodeTables.Length ? CodeTables[n] : "";
+			string s;
+			return int.TryParse(index, out n) && CodeTables.TryGetValue(n, out s) ? s : "";
 		}
 
 		// 打印机缓冲区的空闲字节数: GDS getval "buffer_free_size", 应答是十进制数字
