@@ -26,11 +26,7 @@ namespace BRITETO.Printer
 
         public static void SetComboBoxItemsByDict(Dictionary<string, string> tmpfDict, ComboBox tmpfCmb)
         {
-            tmpfCmb.Items.Clear();
-            foreach (string sCaption in tmpfDict.Keys)
-            {
-                tmpfCmb.Items.Add(sCaption);
-            }
+            GlobalDalnerixVar.SetComboBoxItems(tmpfCmb, new List<string>(tmpfDict.Keys).ToArray());
         }
 
         public static void SetComboBoxItemByText(ComboBox tmpfCmb, string tmpfText)

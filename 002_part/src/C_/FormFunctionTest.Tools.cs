@@ -9,114 +9,77 @@ namespace JalnoTra
     // 主窗体的工具按钮: 先按选的机型与端口备好打印机, 再打开工具窗体
     public partial class FormFunctionTest
     {
-        private void btnPrinterTest_Click(object sender, EventArgs e)
+        // 先按选的机型与端口备好打印机, 再做 job; 出错告诉用户
+        private void Act_DoTool(Action job)
         {
             try
             {
                 Action_CheckSetCurrentPrinter(is_show_info: true);
-                using (FormPrintText2 frm = new FormPrintText2(!Thread.CurrentThread.CurrentUICulture.Name.StartsWith("zh")))
-                {
-                    frm.SetPrinter(this.printer);
-                    frm.ShowDialog(this);
-                }
+                job();
             }
             catch (Exception ex)
             {
                 CurrentProvider.ExceptionHandler.ProcessException(this, ex);
             }
+        }
+
+        private void Act_ShowTool(Form frm)
+        {
+            using (frm)
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
+        private void btnPrinterTest_Click(object sender, EventArgs e)
+        {
+            Act_DoTool(() =>
+            {
+                FormPrintText2 frm = new FormPrintText2(!Thread.CurrentThread.CurrentUICulture.Name.StartsWith("zh"));
+                frm.SetPrinter(this.printer);
+                Act_ShowTool(frm);
+            });
         }
 
         private void btnOfMainFm_PrintText_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Action_CheckSetCurrentPrinter(is_show_info: true);
-                FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintConfigInfo(this.printer);
-            }
-            catch (Exception ex)
-            {
-                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
-            }
+            Act_DoTool(() => FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintConfigInfo(this.printer));
         }
 
         private void btnOfMainFm_PrintConfigInfo_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Action_CheckSetCurrentPrinter(is_show_info: true);
-                FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintConfigInfo(true, this.printer, FormPrinterTest_OrSubFormMainA.CreatePrinterGDS(this.printer),
-                    this.printer.ModelName, FormPrinterTest_OrSubFormMainA.GetIsGDS(this.strPrinterName), false, true);
-            }
-            catch (Exception ex)
-            {
-                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
-            }
+            Act_DoTool(() => FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintConfigInfo(true, this.printer, FormPrinterTest_OrSubFormMainA.CreatePrinterGDS(this.printer),
+                this.printer.ModelName, FormPrinterTest_OrSubFormMainA.GetIsGDS(this.strPrinterName), false, true));
         }
 
         private void btnParameterSetting_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Action_CheckSetCurrentPrinter(is_show_info: true);
-                using (BRITETO.Printer.Settings.FormSetting_TP80BE frm = new BRITETO.Printer.Settings.FormSetting_TP80BE(this.printer))
-                {
-                    frm.ShowDialog(this);
-                }
-            }
-            catch (Exception ex)
-            {
-                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
-            }
+            Act_DoTool(() => Act_ShowTool(new BRITETO.Printer.Settings.FormSetting_TP80BE(this.printer)));
         }
 
         private void btnAdvancedSettings_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Action_CheckSetCurrentPrinter(is_show_info: true);
-                using (FormSettingHardware frm = new FormSettingHardware(this.printer))
-                {
-                    frm.ShowDialog(this);
-                }
-            }
-            catch (Exception ex)
-            {
-                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
-            }
+            Act_DoTool(() => Act_ShowTool(new FormSettingHardware(this.printer)));
         }
 
         private void btnUSBSetting_Click(object sender, EventArgs e)
         {
-            try
+            Act_DoTool(() =>
             {
-                Action_CheckSetCurrentPrinter(is_show_info: true);
-                using (FormUSBSetting frm = new FormUSBSetting())
-                {
-                    frm.SetPrinter(this.printer);
-                    frm.ShowDialog(this);
-                }
-            }
-            catch (Exception ex)
-            {
-                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
-            }
+                FormUSBSetting frm = new FormUSBSetting();
+                frm.SetPrinter(this.printer);
+                Act_ShowTool(frm);
+            });
         }
 
         private void btnRfidTest_Click(object sender, EventArgs e)
         {
-            try
+            Act_DoTool(() =>
             {
-                Action_CheckSetCurrentPrinter(is_show_info: true);
-                using (FormRfidTest frm = new FormRfidTest())
-                {
-                    frm.SetPrinter(this.printer);
-                    frm.ShowDialog(this);
-                }
-            }
-            catch (Exception ex)
-            {
-                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
-            }
+                FormRfidTest frm = new FormRfidTest();
+                frm.SetPrinter(this.printer);
+                Act_ShowTool(frm);
+            });
         }
 
         #region 固件升级
@@ -143,23 +106,15 @@ namespace JalnoTra
 
         private void btnFWUpdate_Click(object sender, EventArgs e)
         {
-            try
+            using (OpenFileDialog ofd = new OpenFileDialog())
             {
-                using (OpenFileDialog ofd = new OpenFileDialog())
+                ofd.Filter = MyResources.allFile + "|*.*";
+                ofd.RestoreDirectory = true;
+                if (ofd.ShowDialog(this) != DialogResult.OK)
                 {
-                    ofd.Filter = MyResources.allFile + "|*.*";
-                    ofd.RestoreDirectory = true;
-                    if (ofd.ShowDialog(this) != DialogResult.OK)
-                    {
-                        return;
-                    }
-                    Action_CheckSetCurrentPrinter(is_show_info: true);
-                    Act_FwUpdate(ofd.FileName);
+                    return;
                 }
-            }
-            catch (Exception ex)
-            {
-                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
+                Act_DoTool(() => Act_FwUpdate(ofd.FileName));
             }
         }
 
