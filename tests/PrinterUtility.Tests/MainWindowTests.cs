@@ -1,29 +1,19 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using BRITETO.Printer.PrinterConfigure;
 using JalnoTra;
 using Xunit;
+using static PrinterUtility.Tests.FormAccess;
 
 namespace PrinterUtility.Tests
 {
     // The main window (FormFunctionTest) and its model and port list, shown as the program shows them.
     public class MainWindowTests
     {
-        private static T Ctl<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static void Invoke(object o, string method, params object[] args)
-        {
-            o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-        }
-
         // Picks a model and TCP/IP to the stand-in in the window's list, as the user does.
         private static void Choose(FormFunctionTest frm, string model, int port)
         {
@@ -77,8 +67,7 @@ namespace PrinterUtility.Tests
                     Ctl<Button>(frm, "btnPrinterTest").PerformClick();
                     Assert.Single(mb.Texts);
                 }
-                FieldInfo printer = typeof(FormFunctionTest).GetField("printer", BindingFlags.Instance | BindingFlags.NonPublic);
-                Assert.Equal("TP582", ((BasePrinter)printer.GetValue(frm)).ModelName);
+                Assert.Equal("TP582", Ctl<BasePrinter>(frm, "printer").ModelName);
                 frm.Close();
             }
         }
@@ -97,7 +86,7 @@ namespace PrinterUtility.Tests
                     frm.Show();
                     english = Ctl<Button>(frm, "btnPrinterTest").Text;
                     Program.isRun = false;
-                    Invoke(frm, "chineseToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Click(frm, "chineseToolStripMenuItem_Click");
                     Assert.True(Program.isRun);
                     Assert.False(frm.Visible);
                 }

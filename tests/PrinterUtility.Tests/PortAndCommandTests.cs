@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
 using Xunit;
 
@@ -10,20 +9,13 @@ namespace PrinterUtility.Tests
     // The TCP/IP port, PrinterGDS and Command_Key as BasePrinter drives them, against the printer stand-in.
     public class PortAndCommandTests
     {
-        private static BasePrinter Printer(StandInProcess s)
-        {
-            BasePrinter p = BRITETO.Printer.PrinterUtility.CreatePrinterObject("TP80BE");
-            p.SetPortsettings(new TCPIPPortSettings("127.0.0.1", s.Port));
-            return p;
-        }
-
         // Data written goes out as printed; a status query is answered; a read with nothing to come times out.
         [Fact]
         public void TcpipPortWritesAndReadsBack()
         {
             using (var s = new StandInProcess())
             {
-                BasePrinter p = Printer(s);
+                BasePrinter p = s.Printer();
                 p.OpenPort();
                 try
                 {
@@ -48,7 +40,7 @@ namespace PrinterUtility.Tests
         {
             using (var s = new StandInProcess())
             {
-                BasePrinter p = Printer(s);
+                BasePrinter p = s.Printer();
                 p.OpenPort();
                 try
                 {

@@ -3,27 +3,19 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
 using JalnoTra;
 using Xunit;
+using static PrinterUtility.Tests.FormAccess;
 
 namespace PrinterUtility.Tests
 {
     // The printer test (FormPrintText2) and the configuration page (FormPrinterTest_OrSubFormMainA), against the stand-in.
     public class PrintTextTests
     {
-        private static BasePrinter Printer(StandInProcess s, string model = "TP80BE")
-        {
-            BasePrinter p = BRITETO.Printer.PrinterUtility.CreatePrinterObject(model);
-            p.SetPortsettings(new TCPIPPortSettings("127.0.0.1", s.Port));
-            return p;
-        }
-
         private static FormPrintText2 Form(BasePrinter p)
         {
             var f = new FormPrintText2(false);
@@ -31,12 +23,6 @@ namespace PrinterUtility.Tests
             f.Show();
             return f;
         }
-
-        private static T Ctl<T>(Form f, string name) =>
-            (T)typeof(FormPrintText2).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-
-        private static void Click(Form f, string handler) =>
-            typeof(FormPrintText2).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
 
         // What the stand-in printed as hex "1B 40 0A ..." (all print lines joined).
         private static string PrintedHex(StandInProcess s) => string.Join(" ", s.Printed().Select(x => x.ToString("X2")));
@@ -61,7 +47,7 @@ namespace PrinterUtility.Tests
             {
                 using (var s = new StandInProcess("--encoding", "gb18030"))
                 using (var mb = new MessageBoxCloser())
-                using (var f = Form(Printer(s)))
+                using (var f = Form(s.Printer()))
                 {
                     Ctl<RadioButton>(f, "rbtnText").Checked = true;
                     Ctl<RichTextBox>(f, "txtBoxTest").Text = "打印测试 ABC\n";
@@ -78,7 +64,7 @@ namespace PrinterUtility.Tests
         {
             using (var s = new StandInProcess())
             using (var mb = new MessageBoxCloser())
-            using (var f = Form(Printer(s)))
+            using (var f = Form(s.Printer()))
             {
                 Ctl<RichTextBox>(f, "txtBoxTest").Text = "1B 40 0A";
                 Click(f, "btnSending_Click");
@@ -92,7 +78,7 @@ namespace PrinterUtility.Tests
         {
             using (var s = new StandInProcess())
             using (var mb = new MessageBoxCloser())
-            using (var f = Form(Printer(s)))
+            using (var f = Form(s.Printer()))
             {
                 Ctl<CheckBox>(f, "chkSendAndReceive").Checked = true;
                 Ctl<RichTextBox>(f, "txtBoxTest").Text = "10 04 01";   // DLE EOT 1: the printer answers 12
@@ -107,7 +93,7 @@ namespace PrinterUtility.Tests
         {
             using (var s = new StandInProcess())
             using (var mb = new MessageBoxCloser())
-            using (var f = Form(Printer(s)))
+            using (var f = Form(s.Printer()))
             {
                 Ctl<RichTextBox>(f, "txtBoxTest").Text = "10 04 01";
                 Click(f, "btnSending_Click");
@@ -122,7 +108,7 @@ namespace PrinterUtility.Tests
         {
             using (var s = new StandInProcess())
             using (var mb = new MessageBoxCloser())
-            using (var f = Form(Printer(s)))
+            using (var f = Form(s.Printer()))
             {
                 Ctl<CheckBox>(f, "checkBoxRecycle").Checked = true;
                 Ctl<TextBox>(f, "txtTimeSet").Text = "500";
@@ -147,7 +133,7 @@ namespace PrinterUtility.Tests
         {
             using (var s = new StandInProcess())
             using (var mb = new MessageBoxCloser())
-            using (var f = Form(Printer(s)))
+            using (var f = Form(s.Printer()))
             {
                 Ctl<RichTextBox>(f, "txtBoxTest").Text = "  ";
                 Click(f, "btnSending_Click");
@@ -163,18 +149,18 @@ namespace PrinterUtility.Tests
             byte[] data = Encoding.ASCII.GetBytes(string.Concat(Enumerable.Range(1, 300).Select(i => "line " + i + " ~!@#$%^&*()\r\n")));
             File.WriteAllBytes(file, data);
             using (var s = new StandInProcess())
-            using (var f = Form(Printer(s)))
+            using (var f = Form(s.Printer()))
             {
                 // Mono's open-file dialog: type the name and press Open
                 OpenFileDialog ofd = Ctl<OpenFileDialog>(f, "ofdSelect");
                 var t = new System.Windows.Forms.Timer { Interval = 200 };
                 t.Tick += (o, e) =>
                 {
-                    Form dlg = (Form)typeof(FileDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ofd);
+                    Form dlg = Ctl<Form>(ofd, "form");
                     if (dlg == null || !dlg.Visible) return;
                     t.Stop();
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ofd)).Text = file;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ofd)).PerformClick();
+                    Ctl<ComboBox>(ofd, "fileNameComboBox").Text = file;
+                    Ctl<Button>(ofd, "openSaveButton").PerformClick();
                 };
                 t.Start();
                 Click(f, "btnSelectPath_Click");
@@ -195,7 +181,7 @@ namespace PrinterUtility.Tests
             using (var s = new StandInProcess())
             using (var mb = new MessageBoxCloser())
             {
-                FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintConfigInfo(Printer(s));
+                FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintConfigInfo(s.Printer());
                 Assert.Contains(MyResources.btnStart, mb.All);
             }
         }
@@ -207,7 +193,7 @@ namespace PrinterUtility.Tests
             {
                 using (var s = new StandInProcess())
                 {
-                    BasePrinter p = Printer(s, model);
+                    BasePrinter p = s.Printer(model);
                     GlobalDevBriteto.MY_SetPrinter(p);
                     FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintConfigInfo(true, p, FormPrinterTest_OrSubFormMainA.CreatePrinterGDS(p),
                         p.ModelName, FormPrinterTest_OrSubFormMainA.GetIsGDS("," + model + ","), false, true);
@@ -223,7 +209,7 @@ namespace PrinterUtility.Tests
         {
             using (var s = new StandInProcess())
             using (var mb = new MessageBoxCloser())
-            using (var f = Form(Printer(s)))
+            using (var f = Form(s.Printer()))
             {
                 // "0x" prefixes, commas and line breaks separate; what is not a hex byte is left out
                 Ctl<RichTextBox>(f, "txtBoxTest").Text = "0x1B,0x40\n0a  zz 1D";

@@ -2,13 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
 using BRITETO.ProvideBase;
 using JalnoTra;
 using Xunit;
+using static PrinterUtility.Tests.FormAccess;
 
 namespace PrinterUtility.Tests
 {
@@ -17,28 +16,11 @@ namespace PrinterUtility.Tests
     {
         private const string RfidModel = "HM-T300PRO"; // IsGDS, FTN_RfidVersion_SupportStyle__01_IsY
 
-        private static BasePrinter Printer(string model, StandInProcess s)
-        {
-            BasePrinter p = BRITETO.Printer.PrinterUtility.CreatePrinterObject(model);
-            p.SetPortsettings(new TCPIPPortSettings("127.0.0.1", s.Port));
-            return p;
-        }
-
         private static FormRfidTest RfidForm(StandInProcess s)
         {
             FormRfidTest frm = new FormRfidTest();
-            frm.SetPrinter(Printer(RfidModel, s));
+            frm.SetPrinter(s.Printer(RfidModel));
             return frm;
-        }
-
-        private static void Click(Form f, string handler)
-        {
-            f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
-
-        private static Control Ctl(Form f, string name)
-        {
-            return f.Controls.Find(name, true)[0];
         }
 
         [Fact]
@@ -48,12 +30,12 @@ namespace PrinterUtility.Tests
             using (var frm = RfidForm(s))
             using (var mb = new MessageBoxCloser())
             {
-                Ctl(frm, "tbxWriteRfid").Text = "12345678";
+                Ctl<Control>(frm, "tbxWriteRfid").Text = "12345678";
                 Click(frm, "btnWriteRfid_Click");
                 Assert.Contains(MyResources.writeSuccess, mb.All);
-                Ctl(frm, "tbxReadRfidLength").Text = "4";
+                Ctl<Control>(frm, "tbxReadRfidLength").Text = "4";
                 Click(frm, "btnReadRfid_Click");
-                Assert.Equal("12345678", Ctl(frm, "tbxReadRfid").Text);
+                Assert.Equal("12345678", Ctl<Control>(frm, "tbxReadRfid").Text);
                 Assert.Contains(s.Lines(), l => l.Contains("setval \"rfid_wr\" \"r,h,2,1,4\""));
             }
         }
@@ -65,10 +47,10 @@ namespace PrinterUtility.Tests
             using (var frm = RfidForm(s))
             using (var mb = new MessageBoxCloser())
             {
-                Ctl(frm, "tbxWriteRfid").Text = "A1B2C3D4";
-                Ctl(frm, "tbxReadRfidLength").Text = "2";
+                Ctl<Control>(frm, "tbxWriteRfid").Text = "A1B2C3D4";
+                Ctl<Control>(frm, "tbxReadRfidLength").Text = "2";
                 Click(frm, "btnReadAndWrite_Click");
-                Assert.Equal("A1B2", Ctl(frm, "tbxReadRfid").Text);
+                Assert.Equal("A1B2", Ctl<Control>(frm, "tbxReadRfid").Text);
                 Assert.Contains(s.Lines(), l => l.Contains("\"s,h,2,1,2,A1B2C3D4\""));
             }
         }
@@ -80,15 +62,15 @@ namespace PrinterUtility.Tests
             using (var frm = RfidForm(s))
             using (var mb = new MessageBoxCloser())
             {
-                Ctl(frm, "tbxPowerLevel").Text = "80";
+                Ctl<Control>(frm, "tbxPowerLevel").Text = "80";
                 Click(frm, "btnSetPower_Click");
-                Ctl(frm, "tbxRssiLevel").Text = "120";
+                Ctl<Control>(frm, "tbxRssiLevel").Text = "120";
                 Click(frm, "btnSetRssi_Click");
-                Ctl(frm, "tbxPowerLevel").Text = Ctl(frm, "tbxRssiLevel").Text = "";
+                Ctl<Control>(frm, "tbxPowerLevel").Text = Ctl<Control>(frm, "tbxRssiLevel").Text = "";
                 Click(frm, "btnGetPower_Click");
                 Click(frm, "btnGetRssi_Click");
-                Assert.Equal("80", Ctl(frm, "tbxPowerLevel").Text);
-                Assert.Equal("120", Ctl(frm, "tbxRssiLevel").Text);
+                Assert.Equal("80", Ctl<Control>(frm, "tbxPowerLevel").Text);
+                Assert.Equal("120", Ctl<Control>(frm, "tbxRssiLevel").Text);
                 Assert.Equal(2, mb.Texts.Count);
                 Assert.All(mb.Texts, t => Assert.Contains(MyResources.SendDataOK, t));
             }
@@ -102,9 +84,9 @@ namespace PrinterUtility.Tests
             using (var mb = new MessageBoxCloser())
             {
                 Click(frm, "FormRfidTest_Load");
-                Assert.True(Ctl(frm, "btnGetRfidVersion").Enabled);
+                Assert.True(Ctl<Control>(frm, "btnGetRfidVersion").Enabled);
                 Click(frm, "btnGetRfidVersion_Click");
-                Assert.Equal("1.0.0", Ctl(frm, "txtRfidVersion").Text);
+                Assert.Equal("1.0.0", Ctl<Control>(frm, "txtRfidVersion").Text);
                 Click(frm, "btnCheckRfid_Click");
                 Assert.Contains(MyResources.SendDataOK, mb.All);
                 Assert.Contains(s.Lines(), l => l.EndsWith("do \"rfid_calibrate\""));
@@ -119,12 +101,12 @@ namespace PrinterUtility.Tests
             using (var frm = RfidForm(s))
             using (var mb = new MessageBoxCloser())
             {
-                Ctl(frm, "tbxWriteRfid").Text = "123";
+                Ctl<Control>(frm, "tbxWriteRfid").Text = "123";
                 Click(frm, "btnWriteRfid_Click");
-                Ctl(frm, "tbxWriteRfid").Text = "12345678";
-                Ctl(frm, "tbxReadRfidLength").Text = "13";
+                Ctl<Control>(frm, "tbxWriteRfid").Text = "12345678";
+                Ctl<Control>(frm, "tbxReadRfidLength").Text = "13";
                 Click(frm, "btnReadRfid_Click");
-                Ctl(frm, "tbxPowerLevel").Text = "200";
+                Ctl<Control>(frm, "tbxPowerLevel").Text = "200";
                 Click(frm, "btnSetPower_Click");
                 Assert.Equal(3, mb.Texts.Count(t => t.Contains(MyResources.InputError)));
                 Assert.DoesNotContain(s.Lines(), l => l.StartsWith("connection"));
@@ -136,7 +118,7 @@ namespace PrinterUtility.Tests
         // Runs one firmware download; returns its result and the events (type, bytes downloaded, message) in order.
         private static bool Download(StandInProcess s, string model, string method, string file, List<Tuple<DownloadNoticeEventType, long, string>> events)
         {
-            BasePrinter p = Printer(model, s);
+            BasePrinter p = s.Printer(model);
             p.DownloadNotice += (o, e) => events.Add(Tuple.Create(e.EventType, e.TotalDownloadedSize, e.ErrorMessage));
             return (bool)typeof(BasePrinter).GetMethod(method).Invoke(p, new object[] { file });
         }

@@ -1,13 +1,12 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
 using BRITETO.Printer.Settings;
 using JalnoTra;
 using Xunit;
+using static PrinterUtility.Tests.FormAccess;
 
 namespace PrinterUtility.Tests
 {
@@ -20,16 +19,8 @@ namespace PrinterUtility.Tests
             GlobalLangVar.InitLanguage_LangVar();
             GlobalDalnerixVar.PrinterBasName = model;
             GlobalCmnDalnerixVar.CurrBriteto.InitPara_TheModelName();
-            BasePrinter p = BRITETO.Printer.PrinterUtility.CreatePrinterObject(model);
-            p.SetPortsettings(new TCPIPPortSettings("127.0.0.1", s.Port));
-            return p;
+            return s.Printer(model);
         }
-
-        private static T Ctl<T>(Form f, string name) =>
-            (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-
-        private static void Click(Form f, string handler, object sender = null) =>
-            f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new[] { sender ?? f, EventArgs.Empty });
 
         private static FormSetting_TP80BE Parameters(BasePrinter p)
         {

@@ -4,6 +4,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using BRITETO.EntLib.Ports;
+using BRITETO.Printer;
 
 namespace PrinterUtility.Tests
 {
@@ -36,6 +38,14 @@ namespace PrinterUtility.Tests
                     lock (lines) { lines.Add(line); }
                 }
             }) { IsBackground = true }.Start();
+        }
+
+        // A printer of the model, on a TCP/IP port to this stand-in, as the main window makes it.
+        public BasePrinter Printer(string model = "TP80BE")
+        {
+            BasePrinter p = BRITETO.Printer.PrinterUtility.CreatePrinterObject(model);
+            p.SetPortsettings(new TCPIPPortSettings("127.0.0.1", Port));
+            return p;
         }
 
         // The lines logged so far, waiting a little for the stand-in to catch up with what was sent.
