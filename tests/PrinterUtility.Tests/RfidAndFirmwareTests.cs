@@ -113,7 +113,8 @@ namespace PrinterUtility.Tests
             }
         }
 
-        private static readonly byte[] Image = Enumerable.Range(0, 3000).Select(i => (byte)(i * 7 + i / 256)).ToArray();
+        // A multiple of 2048 (DFUUpdata's packet size): its last packet is an empty end packet.
+        private static readonly byte[] Image = Enumerable.Range(0, 4096).Select(i => (byte)(i * 7 + i / 256)).ToArray();
 
         // Runs one firmware download; returns its result and the events (type, bytes downloaded, message) in order.
         private static bool Download(StandInProcess s, string model, string method, string file, List<Tuple<DownloadNoticeEventType, long, string>> events)

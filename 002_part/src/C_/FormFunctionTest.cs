@@ -264,6 +264,7 @@ namespace JalnoTra
 
             System.Diagnostics.Process[] pro = System.Diagnostics.Process.GetProcesses();
             for (int i = 0; i < pro.Length; i++)
+            try
             {
                 if (pro[i].ProcessName == "DALNERIXServer")
                 {
@@ -276,6 +277,7 @@ namespace JalnoTra
                     pro[i].Kill();
                 }
             }
+            catch (InvalidOperationException) { } // Mono 取名时进程已退出：跳过该进程
             if (GlobalUtilityVar.GIsDebug && !menuStrip1.Visible)
             {
                 this.menuStrip1.Visible = true;

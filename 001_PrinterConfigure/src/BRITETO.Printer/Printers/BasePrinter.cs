@@ -156,6 +156,7 @@ namespace BRITETO.Printer
 						else
 						{
 							num11 = num10;
+							num10 -= num11;
 						}
 						if (num11 > 0)
 						{
