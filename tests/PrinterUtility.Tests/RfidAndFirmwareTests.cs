@@ -145,8 +145,8 @@ namespace PrinterUtility.Tests
             Assert.Equal(DownloadNoticeEventType.DowloandFinish, events.Last().Item1);
         }
 
-        // A packet the printer rejects (every time it is sent) ends the ESC and BelviNo downloads with an Error event and false
-        // (DFUUpdata goes on to the next packet after its retries); a missing file gives an Error event and false.
+        // A packet the printer rejects (every time it is sent) ends the download with an Error event and false, also when it
+        // is a middle packet and the packets after it would be accepted; a missing file gives an Error event and false.
         [Fact]
         public void FirmwareDownloadFailsCleanly()
         {
@@ -162,6 +162,13 @@ namespace PrinterUtility.Tests
                 Assert.Contains(events, e => e.Item1 == DownloadNoticeEventType.Error && !string.IsNullOrEmpty(e.Item3));
                 Assert.DoesNotContain(events, e => e.Item1 == DownloadNoticeEventType.CompleteOnePacket || e.Item1 == DownloadNoticeEventType.DowloandFinish);
             }
+            var dfu = new List<Tuple<DownloadNoticeEventType, long, string>>();
+            using (var s = new StandInProcess("--reject-packet", "1"))
+            {
+                Assert.False(Download(s, "TP80BE", FormFunctionTest.CFwUpdate_DFUUpdata, file, dfu));
+            }
+            Assert.Contains(dfu, e => e.Item1 == DownloadNoticeEventType.Error && !string.IsNullOrEmpty(e.Item3));
+            Assert.DoesNotContain(dfu, e => e.Item1 == DownloadNoticeEventType.DowloandFinish);
             File.Delete(file);
             var missing = new List<Tuple<DownloadNoticeEventType, long, string>>();
             BasePrinter p = BRITETO.Printer.PrinterUtility.CreatePrinterObject("TP80BE");

@@ -104,6 +104,29 @@ namespace PrinterUtility.Tests
             }
         }
 
+        // TP806L's AD commands (DC2 #, GS I K, GS I L: two bytes, high byte first) on a port that each click opens
+        [Fact]
+        public void AdModelReadsAndSetsItsThresholdWithItsOwnCommands()
+        {
+            using (var s = new StandInProcess())
+            using (var mb = new MessageBoxCloser())
+            using (var f = Parameters(Printer(s, "TP806L")))
+            {
+                var ad = Ctl<TextBox>(f, "txtAdThreshold");
+                Assert.Equal("800", ad.Text);
+                Assert.True(Ctl<Button>(f, "btnSet").Enabled);
+                ad.Text = "900";
+                Click(f, "btnSetAdA_Click");
+                ad.Text = "";
+                Click(f, "btnGetAdA_Click");
+                Assert.Equal("900", ad.Text);
+                ad.Text = "1000";
+                Click(f, "btnOK_Click");
+                Assert.DoesNotContain(mb.Texts, t => !t.Contains(BRITETO.Printer.PrinterConfigure.ResourceMine.SetOKRestaring));
+                Assert.Equal(new[] { "AD threshold GS I L 03 84", "AD threshold GS I L 03 E8" }, s.Lines().Where(l => l.StartsWith("AD threshold GS I L")));
+            }
+        }
+
         [Fact]
         public void HardwareDialogReadsAndWritesTheHardwareBytes()
         {

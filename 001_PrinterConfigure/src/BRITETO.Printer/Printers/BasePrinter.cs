@@ -37,6 +37,7 @@ namespace BRITETO.Printer
 			int num3 = GlobalConst.DFUPacketSize512.Contains(',' + this.modelName + ',') ? 512 : 2048;
 			long num4 = 0L;
 			bool result = false;
+			bool cancelled = false;
 			bool isOpen = this.currentPort.IsOpen;
 			using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 			{
@@ -249,6 +250,10 @@ namespace BRITETO.Printer
 							}
 						}
 						while (num13++ < 3 && !this.CancelCommunication);
+						if (!result)
+						{
+							throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontAsFileCodeError, ExceptionAction.All);
+						}
 						if (result)
 						{
 							num5 += (long)num11;
@@ -282,9 +287,10 @@ namespace BRITETO.Printer
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.ClosePort;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
 				}
+				cancelled = this.CancelCommunication;
 				this.CancelCommunication = false;
 			}
-			if (!this.CancelCommunication)
+			if (!cancelled)
 			{
 				downloadNoticeEventArgs.EventType = (result ? DownloadNoticeEventType.DowloandFinish : DownloadNoticeEventType.DownloadFailed);
 				downloadNoticeEventArgs.TotalDownloadedSize = num4;
@@ -314,6 +320,7 @@ namespace BRITETO.Printer
 			int num4 = 1024 - num3;
 			long num5 = 0L;
 			bool result = false;
+			bool cancelled = false;
 			bool isOpen = this.currentPort.IsOpen;
 			try
 			{
@@ -574,9 +581,10 @@ namespace BRITETO.Printer
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.ClosePort;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
 				}
+				cancelled = this.CancelCommunication;
 				this.CancelCommunication = false;
 			}
-			if (!this.CancelCommunication)
+			if (!cancelled)
 			{
 				downloadNoticeEventArgs.EventType = (result ? DownloadNoticeEventType.DowloandFinish : DownloadNoticeEventType.DownloadFailed);
 				downloadNoticeEventArgs.TotalDownloadedSize = num5;
@@ -601,6 +609,7 @@ namespace BRITETO.Printer
 			int num3 = 2016;
 			long num4 = 0L;
 			bool result = false;
+			bool cancelled = false;
 			bool isOpen = this.currentPort.IsOpen;
 			using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 			{
@@ -794,9 +803,10 @@ namespace BRITETO.Printer
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.ClosePort;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
 				}
+				cancelled = this.CancelCommunication;
 				this.CancelCommunication = false;
 			}
-			if (!this.CancelCommunication)
+			if (!cancelled)
 			{
 				downloadNoticeEventArgs.EventType = (result ? DownloadNoticeEventType.DowloandFinish : DownloadNoticeEventType.DownloadFailed);
 				downloadNoticeEventArgs.TotalDownloadedSize = num4;

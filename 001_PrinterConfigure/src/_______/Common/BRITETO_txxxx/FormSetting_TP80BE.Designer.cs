@@ -1079,6 +1079,7 @@ namespace BRITETO.Printer.Settings
             resources.ApplyResources(this.BuzzerC_txtBuzzerInBuzzerBeepTimes, "BuzzerC_txtBuzzerInBuzzerBeepTimes");
             this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Name = "BuzzerC_txtBuzzerInBuzzerBeepTimes";
             this.BuzzerC_txtBuzzerInBuzzerBeepTimes.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CheckImportNumber);
+            this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Leave += new System.EventHandler(this.CheckValue);
             // 
             // BuzzerC_lblTip1_BuzzerInBuzzerTimeForStopBeeping
             // 

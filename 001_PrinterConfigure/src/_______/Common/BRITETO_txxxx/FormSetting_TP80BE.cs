@@ -770,7 +770,7 @@ namespace BRITETO.Printer.Settings
                 if (CheckTheData_AdThreshold(ref tmpfTipStr) == true) {
                     cmdKey.SetVal(M_ParaArea, Command_Key.PARA_AdThreshold, System.Int32.Parse(this.txtAdThreshold.Text));
                     if (tmpfIsDevReadSetKeyRes == true) {
-                        tmpfDevReadSetKeyRes = cmdKey.DevReadSetKeyRes(Command_Key.PARA_print_width, tmpfIsToRaiseExp, ref tmpfSKRState);
+                        tmpfDevReadSetKeyRes = cmdKey.DevReadSetKeyRes(Command_Key.PARA_AdThreshold, tmpfIsToRaiseExp, ref tmpfSKRState);
                     }
                 }
             }
@@ -1050,14 +1050,14 @@ namespace BRITETO.Printer.Settings
             System.Threading.Thread.Sleep(30);
                     Byte[] by1 = new Byte[2];
                     this.printer.ReadData(ref by1);
-            txtAdValue.Text = System.BitConverter.ToInt32(by1, 0).ToString();
+            txtAdValue.Text = (by1[0] * 256 + by1[1]).ToString();
                     txtSupport_AdValue.Text = "";
                     Byte[] buf1 = new Byte[3] { 29, 73, 75 };
                     this.printer.WriteData(buf1, buf1.Length);
             System.Threading.Thread.Sleep(30);
                     Byte[] by2 = new Byte[2];
                     this.printer.ReadData(ref by2);
-            txtAdThreshold.Text = System.BitConverter.ToInt32(by2, 0).ToString();
+            txtAdThreshold.Text = (by2[0] * 256 + by2[1]).ToString();
                     txtSupport_AdThreshold.Text = "";
                 }
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FormConfigurationPrinting_AD_TP806L)) {
@@ -1129,6 +1129,48 @@ namespace BRITETO.Printer.Settings
         }
         private void btnOK_Click(object sender, EventArgs e)
         {
+            String sTip = "";
+            Byte[] bv = new Byte[4];
+            Byte[] bs = new Byte[4];
+            Byte[] bh = new Byte[4];
+            Byte[] bt = new Byte[4];
+            Int16 ax = 0;
+
+            //
+            Boolean bl_DevReadSetKeyRes = false;
+            Boolean bl_IsToDevReadSetKeyRes = false;
+            //*****
+            Int32 iSKRState = GlobalConstVar.CSKRState_Fail;
+            Boolean bl_ToDevReadDoActiveRes_DoSaveParamZone = false;
+            Boolean bl_DevReadDoActiveRes_DoSaveParamZone = false;
+            Int32 i_DevReadDoActiveRes_DoSaveParamZone = 0;
+            Boolean bJg = false;
+            String sValueRef = "";
+            Int32 iArea = 0;
+            Int32 iTestCnt = 0;
+            String sTmpCtlTip = "";
+            //
+            SetTip1("");
+            //*****
+            if (this.CheckTheData(ref sValueRef) == false)
+            {
+                if (string.IsNullOrEmpty(sValueRef) == false)
+                {
+                    GlobalCmnVar.ShowDefMsg(sValueRef);
+                }
+                return;
+            }
+            //*****
+            Boolean bl_IsOpenedBeforeMe = this.printer.IsPortOpen;
+            try
+            {
+                GlobalCmnVar.Cursor_OfTemp_OfOld_UseIsY = true;
+                GlobalCmnVar.Cursor_OfTemp_OfOld_Value = Cursors.Arrow;
+                GlobalCmnVar.SetCursorStart(this);
+                if (bl_IsOpenedBeforeMe == false)
+                {
+                    printer.OpenPort();
+                }
             if (GlobalConst.FormConfigurationPrinting_AD_POS80K.Contains("," + printer.ModelName + ","))
             {
                 Regex re = new Regex(@"^\d+$");
@@ -1194,48 +1236,6 @@ namespace BRITETO.Printer.Settings
                     return;
                 }
             }
-            String sTip = "";
-            Byte[] bv = new Byte[4];
-            Byte[] bs = new Byte[4];
-            Byte[] bh = new Byte[4];
-            Byte[] bt = new Byte[4];
-            Int16 ax = 0;
-
-            //
-            Boolean bl_DevReadSetKeyRes = false;
-            Boolean bl_IsToDevReadSetKeyRes = false;
-            //*****
-            Int32 iSKRState = GlobalConstVar.CSKRState_Fail;
-            Boolean bl_ToDevReadDoActiveRes_DoSaveParamZone = false;
-            Boolean bl_DevReadDoActiveRes_DoSaveParamZone = false;
-            Int32 i_DevReadDoActiveRes_DoSaveParamZone = 0;
-            Boolean bJg = false;
-            String sValueRef = "";
-            Int32 iArea = 0;
-            Int32 iTestCnt = 0;
-            String sTmpCtlTip = "";
-            //
-            SetTip1("");
-            //*****
-            if (this.CheckTheData(ref sValueRef) == false)
-            {
-                if (string.IsNullOrEmpty(sValueRef) == false)
-                {
-                    GlobalCmnVar.ShowDefMsg(sValueRef);
-                }
-                return;
-            }
-            //*****
-            Boolean bl_IsOpenedBeforeMe = this.printer.IsPortOpen;
-            try
-            {
-                GlobalCmnVar.Cursor_OfTemp_OfOld_UseIsY = true;
-                GlobalCmnVar.Cursor_OfTemp_OfOld_Value = Cursors.Arrow;
-                GlobalCmnVar.SetCursorStart(this);
-                if (bl_IsOpenedBeforeMe == false)
-                {
-                    printer.OpenPort();
-                }
                 //***
                 if ((M_ParaArea == 0) && (GlobalConst.FactoryUnlock_N31BT.Contains("," + printer.ModelName + ",")))
                 {
@@ -1822,9 +1822,8 @@ namespace BRITETO.Printer.Settings
             if (((TextBox)sender).Text.Trim() == "")
             {
                 ((TextBox)sender).Text = "0";
-                return;
             }
-            else if (sender == this.txtBuzzerInBuzzerBeepTimes)
+            if (sender == this.txtBuzzerInBuzzerBeepTimes)
             {
                 if (this.txtBuzzerInBuzzerBeepTimes.Text.Trim() == "")
                 {
@@ -1983,6 +1982,13 @@ namespace BRITETO.Printer.Settings
 
         private void btnGetAdA_Click(object sender, EventArgs e)
         {
+            Boolean bl_IsOpenedBeforeMe = this.printer.IsPortOpen;
+            try {
+                this.Cursor = Cursors.WaitCursor;
+                if (bl_IsOpenedBeforeMe == false)
+                {
+                    this.printer.OpenPort();
+                }
             if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FormConfigurationPrinting_AD_POS80K))
             {
                 Byte[] buffer = new Byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 112, 97, 112, 101, 114, 95, 97, 100, 34, 13, 10 };
@@ -2026,14 +2032,14 @@ namespace BRITETO.Printer.Settings
                 System.Threading.Thread.Sleep(30);
                 Byte[] by1 = new Byte[2];
                 this.printer.ReadData(ref by1);
-                txtAdValue.Text = System.BitConverter.ToInt32(by1, 0).ToString();
+                txtAdValue.Text = (by1[0] * 256 + by1[1]).ToString();
                 txtSupport_AdValue.Text = "";
                 Byte[] buf1 = new Byte[3] { 29, 73, 75 };
                 this.printer.WriteData(buf1, buf1.Length);
                 System.Threading.Thread.Sleep(30);
                 Byte[] by2 = new Byte[2];
                 this.printer.ReadData(ref by2);
-                txtAdThreshold.Text = System.BitConverter.ToInt32(by2, 0).ToString();
+                txtAdThreshold.Text = (by2[0] * 256 + by2[1]).ToString();
                 txtSupport_AdThreshold.Text = "";
             }
 
@@ -2041,13 +2047,6 @@ namespace BRITETO.Printer.Settings
             Boolean bSuccessGet_btnGetAdA = false;
             Boolean bl_IsToDevReadSetKeyRes = false;
             String sTmpCtlTip = "";
-            Boolean bl_IsOpenedBeforeMe = this.printer.IsPortOpen;
-            try {
-                this.Cursor = Cursors.WaitCursor;
-                if (bl_IsOpenedBeforeMe == false)
-                {
-                    this.printer.OpenPort();
-                }
                 bSuccessGet_btnGetAdA = this.Action_DoGet_AdA(false, ref sTmpCtlTip);
                 bl_IsToDevReadSetKeyRes = bSuccessGet_btnGetAdA;
                 if ((bl_IsToDevReadSetKeyRes == false) && (string.IsNullOrEmpty(sTmpCtlTip) == false)) {
@@ -2085,6 +2084,17 @@ namespace BRITETO.Printer.Settings
                 return;
             }
             //
+            Boolean bl_IsOpenedBeforeMe = this.printer.IsPortOpen;
+            try
+            {
+                GlobalCmnVar.Cursor_OfTemp_OfOld_UseIsY = true;
+                GlobalCmnVar.Cursor_OfTemp_OfOld_Value = Cursors.Arrow;
+                GlobalCmnVar.SetCursorStart(this);
+                
+                if (bl_IsOpenedBeforeMe == false)
+                {
+                    printer.OpenPort();
+                }
             if (GlobalConst.FormConfigurationPrinting_AD_POS80K.Contains("," + printer.ModelName + ","))
             {
                 Regex re = new Regex(@"^\d+$");
@@ -2151,17 +2161,6 @@ namespace BRITETO.Printer.Settings
             }
 
             //
-            Boolean bl_IsOpenedBeforeMe = this.printer.IsPortOpen;
-            try
-            {
-                GlobalCmnVar.Cursor_OfTemp_OfOld_UseIsY = true;
-                GlobalCmnVar.Cursor_OfTemp_OfOld_Value = Cursors.Arrow;
-                GlobalCmnVar.SetCursorStart(this);
-                
-                if (bl_IsOpenedBeforeMe == false)
-                {
-                    printer.OpenPort();
-                }
                 //***
                 if ((M_ParaArea == 0) && (GlobalConst.FactoryUnlock_N31BT.Contains("," + printer.ModelName + ",")))
                 {
