@@ -6,7 +6,7 @@
 // A received firmware image is written to DIR/firmware.bin. The command formats are listed in stubs/README.md.
 //
 //   mono PrinterStandIn.exe PORT [--log FILE] [--dir DIR] [--reject-packet N] [--belvino-size N]
-//                                [--in-answer-372000] [--encoding NAME]
+//                                [--in-answer-372000] [--encoding NAME] [--rfid-crlf]
 // PORT 0 takes a free port; the first line written is "listening on 127.0.0.1:<port>".
 using System;
 using System.Collections.Generic;
@@ -34,12 +34,13 @@ namespace PrinterStandIn
                     case "--belvino-size": s.BelviNoSize = int.Parse(args[++i]); break;
                     case "--in-answer-372000": s.InAnswer372000 = true; break;
                     case "--encoding": s.Enc = Encoding.GetEncoding(args[++i]); break;
+                    case "--rfid-crlf": s.RfidCrlf = true; break;
                     default: port = int.Parse(args[i]); break;
                 }
             }
             if (port < 0)
             {
-                Console.Error.WriteLine("usage: PrinterStandIn.exe PORT [--log FILE] [--dir DIR] [--reject-packet N] [--belvino-size N] [--in-answer-372000] [--encoding NAME]");
+                Console.Error.WriteLine("usage: PrinterStandIn.exe PORT [--log FILE] [--dir DIR] [--reject-packet N] [--belvino-size N] [--in-answer-372000] [--encoding NAME] [--rfid-crlf]");
                 return 2;
             }
             s.Run(port);
@@ -51,7 +52,7 @@ namespace PrinterStandIn
     {
         public string LogFile, Dir = ".";
         public int RejectPacket = -1, BelviNoSize = 1006;
-        public bool InAnswer372000;
+        public bool InAnswer372000, RfidCrlf;
         public Encoding Enc = Encoding.UTF8;
 
         // What the printer holds; everything set over the wire is kept for the life of the process.
@@ -220,7 +221,7 @@ namespace PrinterStandIn
                         vals[name] = stored;
                         if (name == "rfid_wr")
                         {
-                            string a = Rfid(v);
+                            string a = Rfid(v) + (RfidCrlf ? "\r\n" : "");
                             Answer(Encoding.ASCII.GetBytes(a));
                             Line($"setval \"rfid_wr\" {Quote(v)} -> {Quote(a)}");
                         }

@@ -49,6 +49,9 @@ namespace PrinterUtility.Tests
 
         public string All => string.Join("\n", Texts);
 
+        // A modal window that the test itself answers (an open-file dialog) is left open.
+        public void Ignore(Form f) => before.Add(f);
+
         public void Dispose()
         {
             timer.Stop();

@@ -142,6 +142,25 @@ namespace PrinterUtility.Tests
             }
         }
 
+        // Loads a file with the file button; in Mono's open-file dialog: type the name and press Open.
+        private static void LoadFile(FormPrintText2 f, MessageBoxCloser mb, string file)
+        {
+            OpenFileDialog ofd = Ctl<OpenFileDialog>(f, "ofdSelect");
+            mb.Ignore(Ctl<Form>(ofd, "form"));
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (o, e) =>
+            {
+                Form dlg = Ctl<Form>(ofd, "form");
+                if (dlg == null || !dlg.Visible) return;
+                t.Stop();
+                Ctl<ComboBox>(ofd, "fileNameComboBox").Text = file;
+                Ctl<Button>(ofd, "openSaveButton").PerformClick();
+            };
+            t.Start();
+            Click(f, "btnSelectPath_Click");
+            t.Dispose();
+        }
+
         [Fact]
         public void AFileLoadedWithTheFileButtonIsSentWhole()
         {
@@ -149,27 +168,21 @@ namespace PrinterUtility.Tests
             byte[] data = Encoding.ASCII.GetBytes(string.Concat(Enumerable.Range(1, 300).Select(i => "line " + i + " ~!@#$%^&*()\r\n")));
             File.WriteAllBytes(file, data);
             using (var s = new StandInProcess())
+            using (var mb = new MessageBoxCloser())
             using (var f = Form(s.Printer()))
             {
-                // Mono's open-file dialog: type the name and press Open
-                OpenFileDialog ofd = Ctl<OpenFileDialog>(f, "ofdSelect");
-                var t = new System.Windows.Forms.Timer { Interval = 200 };
-                t.Tick += (o, e) =>
+                // while another program has the file open; loaded again and again, it stays a small file
+                using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite))
                 {
-                    Form dlg = Ctl<Form>(ofd, "form");
-                    if (dlg == null || !dlg.Visible) return;
-                    t.Stop();
-                    Ctl<ComboBox>(ofd, "fileNameComboBox").Text = file;
-                    Ctl<Button>(ofd, "openSaveButton").PerformClick();
-                };
-                t.Start();
-                Click(f, "btnSelectPath_Click");
-                Assert.Equal(file, Ctl<TextBox>(f, "txtPath").Text);
-                using (var mb = new MessageBoxCloser())
-                {
-                    Click(f, "btnSending_Click");
-                    Assert.Contains(MyResources.hexSendSuccess, mb.All);
+                    for (int n = 0; n < 22; n++)
+                    {
+                        LoadFile(f, mb, file);
+                    }
                 }
+                Assert.Equal(file, Ctl<TextBox>(f, "txtPath").Text);
+                Assert.True(Ctl<RichTextBox>(f, "txtBoxTest").Enabled);
+                Click(f, "btnSending_Click");
+                Assert.Contains(MyResources.hexSendSuccess, Assert.Single(mb.Texts));
                 Assert.Equal(data, s.Printed(600));
             }
             File.Delete(file);

@@ -38,6 +38,15 @@ namespace PrinterUtility.Tests
                 Assert.Equal("12345678", Ctl<Control>(frm, "tbxReadRfid").Text);
                 Assert.Contains(s.Lines(), l => l.Contains("setval \"rfid_wr\" \"r,h,2,1,4\""));
             }
+            // a printer that ends its answer with a line ending
+            using (var s = new StandInProcess("--rfid-crlf"))
+            using (var frm = RfidForm(s))
+            using (var mb = new MessageBoxCloser())
+            {
+                Ctl<Control>(frm, "tbxWriteRfid").Text = "12345678";
+                Click(frm, "btnWriteRfid_Click");
+                Assert.Contains(MyResources.writeSuccess, mb.All);
+            }
         }
 
         [Fact]

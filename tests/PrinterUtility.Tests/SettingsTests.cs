@@ -145,6 +145,11 @@ namespace PrinterUtility.Tests
                 Ctl<ComboBox>(f, "cmbBlackMarkSensor").SelectedIndex = 1;
                 f.Do(Ctl<Button>(f, "btnRead"), EventArgs.Empty);
                 Assert.Equal(new[] { 0, 0, 0, 1, 1 }, combos.Select(c => Ctl<ComboBox>(f, c).SelectedIndex));
+                // the printer is gone: Read reports it
+                s.Dispose();
+                int shown = mb.Texts.Count;
+                f.Do(Ctl<Button>(f, "btnRead"), EventArgs.Empty);
+                Assert.Equal(shown + 1, mb.Texts.Count);
             }
         }
 

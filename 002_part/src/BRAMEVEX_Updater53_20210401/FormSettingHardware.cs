@@ -80,6 +80,8 @@ namespace JalnoTra {
         #region button事件
         public void Do(object sender, System.EventArgs e)
         {
+            try
+            {
             if (sender == this.btnRead)
             {
 
@@ -97,6 +99,11 @@ namespace JalnoTra {
             if (sender == this.btnClose)
             {
                 this.Close();
+            }
+            }
+            catch (Exception se)
+            {
+                GlobalCmnVar.ShowDefMsg(se.Message);
             }
         }
 

@@ -143,7 +143,7 @@ namespace JalnoTra
                     int resultold = printer.ReadData(ref buff, 0, buff.Length, 3);
 
                     //读成功   30--VSCOM（自定义串口设备），31--USB
-                    if (resultold > 0)
+                    if (resultold > 4)
                     {
                         rdoVS.Checked = (buff[4] == 0x30);
                         rdoUSB.Checked = (buff[4] == 0x31);

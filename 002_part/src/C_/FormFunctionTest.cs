@@ -120,10 +120,10 @@ namespace JalnoTra
 
         private void DataReceivedAction(byte[] data) {
           byte[] destination = new byte[16];
-          int count = currentPort.ReadData(destination, 0, 16);
+          int count = 0;
           if (data == null || data.Length == 0)
           {
-            this.currentPort.ReadData(destination, 0, 16);
+            count = this.currentPort.ReadData(destination, 0, 16);
             data = new byte[count];
             for (int index = 0; index < count; ++index)
               data[index] = destination[index];

@@ -163,7 +163,7 @@ namespace JalnoTra
             {
                 txtPath.Text = ofdSelect.FileName;
                 string fileName = txtPath.Text.Trim();
-                using (BinaryReader NN_Reader = new BinaryReader(File.Open(fileName, FileMode.Open)))
+                using (BinaryReader NN_Reader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     byte[] PC_ByteData = new byte[409600];
                     txtBoxTest.Text = "";
@@ -173,6 +173,9 @@ namespace JalnoTra
 
                         NN_Reader.BaseStream.Position = 0;
                         SendString = new ArrayList();
+                        intReadFileTimes = 0;
+                        isOutMemory = false;
+                        txtBoxTest.Enabled = true;
 
                         int count = 0;
                         do
@@ -214,6 +217,7 @@ namespace JalnoTra
                 messageInfo = SendString[i].ToString();
                 Printing();
             }
+            messageInfo = this.txtBoxTest.Text.ToString(); // 循环发送时每次发整个文件
         }
 
         private void btnSending_Click(object sender, EventArgs e)
@@ -239,7 +243,7 @@ namespace JalnoTra
                 }
             }
 
-            if (isOutMemory)
+            if (isOutMemory && btnSending.Text != btnStop)
             {
                 PrintFile();
                 if (btnSending.Text == btnStart && checkBoxRecycle.Checked == true)
@@ -278,7 +282,10 @@ namespace JalnoTra
                 return;
             }
 
-            messageInfo = this.txtBoxTest.Text.ToString();
+            if (!isOutMemory)
+            {
+                messageInfo = this.txtBoxTest.Text.ToString();
+            }
 
             if (btnSending.Text == btnStart && rbtnHex.Checked && !checkBoxRecycle.Checked)
             {
@@ -337,6 +344,10 @@ namespace JalnoTra
                     }
 
                     MessageBox.Show(string.Format(MyResources.SendReceiveMessage, hadReceive));
+                }
+                catch (Exception ex)
+                {
+                    CurrentProvider.ExceptionHandler.ProcessException(this, ex);
                 }
                 finally
                 {
@@ -459,9 +470,9 @@ namespace JalnoTra
             int ivalue;
             string strTranslation = "";
 
-            txtinfo.Replace("0x", "");
+            txtinfo = txtinfo.Replace("0x", "");
 
-            string[] hexInfoArry = txtinfo.Split(' ');
+            string[] hexInfoArry = txtinfo.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
             foreach (string ss in hexInfoArry)
             {
@@ -484,7 +495,7 @@ namespace JalnoTra
             int iNoWorkA = 0;
             int iNoWorkRun = 0;
 
-            byte[] PC_intData = new byte[Message.Length];
+            byte[] PC_intData = new byte[Encoding.GetEncoding(GetLanguageString_1()).GetByteCount(Message)];
             //人为地初始化为Null,以免出现代码检究Warning CS0165
             for (int nj = 0; nj < PC_intData.Length; nj++)
             {
@@ -499,7 +510,7 @@ namespace JalnoTra
             foreach (int strNoWork1 in PC_intData)
             {
                 strNose = string.Format("0x{0:X2}", strNoWork1) + " ";
-                PC_intData[iNoWorkRun++] = Convert.ToByte(strNose);
+                PC_intData[iNoWorkRun++] = Convert.ToByte(strNose.Trim(), 16);
             }
 
             return (PC_intData);
@@ -553,7 +564,7 @@ namespace JalnoTra
             int iErrNumber = 0;
             string sErrMsg = "";
             string sShowMsg_01 = "";
-            string preSendStr = txtBoxTest.Text;
+            string preSendStr = isOutMemory ? messageInfo : txtBoxTest.Text;
             bool isTextForm = rbtnText.Checked;
 
             if (isTextForm)
@@ -619,7 +630,7 @@ namespace JalnoTra
                 #region 校验下发数据大小
 
                 if (GlobalConst.CommandTestQueryBuffSize.Contains("," + printer.ModelName + ",")
-                    && bData.Length > printer.GetBufferFreeSize())
+                    && i > printer.GetBufferFreeSize())
                 {
                     btnSending.Text = btnStart;
                     TimControl.Enabled = false;

@@ -187,7 +187,7 @@ namespace JalnoTra
                     s += w;
 
                     //返回 ok ng
-                    if (s.ToLower() == "ok")
+                    if (s.ToLower() == "ok" || GlobalCmnVar.TrimZero(s.Trim()).ToUpper() == "OK")
                     {
                         MessageBox.Show(MyResources.writeSuccess);
                         return;

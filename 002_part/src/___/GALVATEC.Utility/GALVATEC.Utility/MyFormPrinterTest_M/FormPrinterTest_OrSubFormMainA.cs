@@ -543,6 +543,7 @@ namespace JalnoTra
             mForm0.SetIsESC(tmpf_printer.iWhichProtocol);
             mForm0.SetPrinter(tmpf_printer);
             mForm0.ShowDialog();
+            mForm0.Dispose();
         }
 
         
