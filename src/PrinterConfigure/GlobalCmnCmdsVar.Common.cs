@@ -1,9 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace BRITETO.Printer
 {
-    public partial class GlobalCmdsVar
+    public class GlobalCmdsVar
     {
         // 机型的编号命令: 命令号 -> (基本机型名 -> 命令的十六进制串)
         public static Dictionary<string, Dictionary<string, string>> Cmds_BritetoCmdsByNo = new Dictionary<string, Dictionary<string, string>>
@@ -43,26 +44,34 @@ namespace BRITETO.Printer
                 }
             }
         }
+
+        // OEM 机型名 -> 基本机型名: GlobalPrintConst 里成对的 GetDef__CModelName_X / GetBas__CModelName_X
+        public static bool Cmds_TransformBritetoName(string tmpfBritetoName, ref string tmpfBasName)
+        {
+            Type t = typeof(GlobalPrintConst);
+            foreach (System.Reflection.MethodInfo mDef in t.GetMethods())
+            {
+                if (!mDef.Name.StartsWith("GetDef__CModelName_") || (string)mDef.Invoke(null, null) != tmpfBritetoName)
+                {
+                    continue;
+                }
+                System.Reflection.MethodInfo mBas = t.GetMethod("GetBas__" + mDef.Name.Substring("GetDef__".Length));
+                if (mBas != null)
+                {
+                    tmpfBasName = (string)mBas.Invoke(null, null);
+                    return true;
+                }
+            }
+            return false;
+        }
     }
 
-    public partial class GlobalCmnDalnerixVar
+    public class GlobalCommands
     {
-        // 调试: 告诉所走的是哪一种 (如打印配置页的方式 "Test:PrintConfigInfoType=" + 号); 告诉了时 tmpfIsShown 为 true
-        public static void ShowMsg_Type(string tmpfTitle, int tmpfType, ref bool tmpfIsShown)
+        // L5 打印配置页
+        public static string GetCommandHexStr_PrintConfigInfo_L5()
         {
-            tmpfIsShown = GlobalUtilityVar.GIsDebug;
-            if (tmpfIsShown)
-            {
-                MessageBox.Show(tmpfTitle + tmpfType);
-            }
-        }
-
-        // 调试工具: 主窗体旁边开一个发送命令的窗体 (FormPrintText2), 发给当前打印机
-        public static void ShowFrmCommands(BasePrinter tmpfPrinter)
-        {
-            JalnoTra.FormPrintText2 frm = new JalnoTra.FormPrintText2(false);
-            frm.SetPrinter(tmpfPrinter);
-            frm.Show();
+            return "1B 1B 00";
         }
     }
 

@@ -3,7 +3,7 @@ using System;
 namespace BRITETO.Printer
 {
     // 机型清单: ",A,B," 形式, 列出有该功能(或该特性)的机型; 名字里带机型的清单列出该机型, 其余为空 ",,".
-    public partial class GlobalConst
+    public class GlobalConst
     {
         public const string Briteto_TP808 = "TP808";
         public const string Briteto_TP808__PR_7120 = "PR-7120";

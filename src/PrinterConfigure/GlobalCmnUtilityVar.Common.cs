@@ -5,7 +5,7 @@ using System.Threading;
 
 namespace BRITETO.Printer
 {
-    public partial class GlobalUtilityVar
+    public class GlobalUtilityVar
     {
         // 程序所在目录, 以目录分隔符结尾
         public static string GBasePath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;

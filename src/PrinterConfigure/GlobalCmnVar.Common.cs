@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace BRITETO.Printer
 {
-    public partial class GlobalCmnVar
+    public class GlobalCmnVar
     {
         public static string MyNewLine = "\r\n";
 
