@@ -54,15 +54,13 @@ namespace BRITETO.Printer
         public static bool GetFTNIsByTCMO(string tmpfTTName, string tmpfCoName, string tmpfModelName, string tmpfFTNNo, ref string tmpfFTNStr)
         {
             bool retB = false;
-            string tmpfModelName01 = "";
-
-            tmpfModelName01 = BRITETO.Printer.GlobalCmnDalnerixVar.ModelName2ModelName(tmpfModelName);
+            string tBasModelName = BRITETO.Printer.GlobalCmnDalnerixVar.ModelName2ModelName(tmpfModelName);
 
             tmpfFTNStr = "";
             if (tmpfFTNNo == GlobalConstVar.CFTNNo_IsbtnHardwareInfo_NotFactory)  // .Do_HardwareInfo_Not_Factory
             {
                 tmpfFTNStr = GlobalConst.FTN_IsbtnHardwareInfo_NotFactory;
-                if (GlobalConst.FTN_IsbtnHardwareInfo_NotFactory.Contains("," + tmpfModelName01 + ","))
+                if (GlobalConst.FTN_IsbtnHardwareInfo_NotFactory.Contains("," + tBasModelName + ","))
                 {
                     retB = true;
                 }
@@ -70,7 +68,7 @@ namespace BRITETO.Printer
             else if (tmpfFTNNo == GlobalConstVar.CFTNNo_PrintText_TP80BE)  // .Do_PrintText_TP80BE
             {
                 tmpfFTNStr = GlobalConst.FTN_PrintText_TP80BE;
-                if (GlobalConst.FTN_PrintText_TP80BE.Contains("," + tmpfModelName01 + ","))
+                if (GlobalConst.FTN_PrintText_TP80BE.Contains("," + tBasModelName + ","))
                 {
                     retB = true;
                 }
@@ -78,7 +76,7 @@ namespace BRITETO.Printer
             else if (tmpfFTNNo == GlobalConstVar.CFTNNo_PrintText_N31BT)  // .Do_PrintText_N31BT
             {
                 tmpfFTNStr = GlobalConst.FTN_PrintText_N31BT;
-                if (GlobalConst.FTN_PrintText_N31BT.Contains("," + tmpfModelName01 + ","))
+                if (GlobalConst.FTN_PrintText_N31BT.Contains("," + tBasModelName + ","))
                 {
                     retB = true;
                 }
@@ -86,7 +84,7 @@ namespace BRITETO.Printer
             else if (tmpfFTNNo == GlobalConstVar.CFTNNo_IsbtnPrintConfigInfo_Type01)   // .Do_PrintConfig_Information_Type01
             {
                 tmpfFTNStr = GlobalConst.FTN_IsbtnPrintConfigInfo_Type01;
-                if (GlobalConst.FTN_IsbtnPrintConfigInfo_Type01.Contains("," + tmpfModelName01 + ","))
+                if (GlobalConst.FTN_IsbtnPrintConfigInfo_Type01.Contains("," + tBasModelName + ","))
                 {
                     retB = true;
                 }
@@ -94,7 +92,7 @@ namespace BRITETO.Printer
             else if (tmpfFTNNo == GlobalConstVar.CFTNNo_IsbtnPrintConfigInfo_Type02)   // .Do_PrintConfig_Information_Type02
             {
                 tmpfFTNStr = GlobalConst.FTN_IsbtnPrintConfigInfo_Type02;
-                if (GlobalConst.FTN_IsbtnPrintConfigInfo_Type02.Contains("," + tmpfModelName01 + ","))
+                if (GlobalConst.FTN_IsbtnPrintConfigInfo_Type02.Contains("," + tBasModelName + ","))
                 {
                     retB = true;
                 }
@@ -102,7 +100,7 @@ namespace BRITETO.Printer
             else if (tmpfFTNNo == GlobalConstVar.CFTNNo_BlockPrint_CmdType01)  // .Do_BlockPrint_ESCB
             {
                 tmpfFTNStr = GlobalConst.FTN_BlockPrint_CmdType01;
-                if (GlobalConst.FTN_BlockPrint_CmdType01.Contains("," + tmpfModelName01 + ","))
+                if (GlobalConst.FTN_BlockPrint_CmdType01.Contains("," + tBasModelName + ","))
                 {
                     retB = true;
                 }
@@ -111,7 +109,7 @@ namespace BRITETO.Printer
             else if (tmpfFTNNo == GlobalConstVar.CFTNNo_BlockPrint_CmdType02_Do_block_2)  // .Do_BlockPrint_CmdType02_Do_block_2
             {
                 tmpfFTNStr = GlobalConst.FTN_BlockPrint_CmdType02_Do_block_2;
-                if (GlobalConst.FTN_BlockPrint_CmdType02_Do_block_2.Contains("," + tmpfModelName01 + ","))
+                if (GlobalConst.FTN_BlockPrint_CmdType02_Do_block_2.Contains("," + tBasModelName + ","))
                 {
                     retB = true;
                 }
@@ -119,7 +117,7 @@ namespace BRITETO.Printer
             else if (tmpfFTNNo == GlobalConstVar.CFTNNo_DFU_Type1_DfuFile)  // .Do_DFU_Type1_DfuFile
             {
                 tmpfFTNStr = GlobalConst.FTN_DFU_Type1_DfuFile;
-                if (GlobalConst.FTN_DFU_Type1_DfuFile.Contains("," + tmpfModelName01 + ","))
+                if (GlobalConst.FTN_DFU_Type1_DfuFile.Contains("," + tBasModelName + ","))
                 {
                     retB = true;
                 }
@@ -127,7 +125,7 @@ namespace BRITETO.Printer
             else if (tmpfFTNNo == GlobalConstVar.CFTNNo_SelectProgramLanguage_HM_E300)  // .Do_SelectProgramLanguage_HM_E300
             {
                 tmpfFTNStr = GlobalConst.FTN_SelectProgramLanguage_HM_E300;
-                if (GlobalConst.FTN_SelectProgramLanguage_HM_E300.Contains("," + tmpfModelName01 + ","))
+                if (GlobalConst.FTN_SelectProgramLanguage_HM_E300.Contains("," + tBasModelName + ","))
                 {
                     retB = true;
                 }
@@ -141,10 +139,7 @@ namespace BRITETO.Printer
         {
             string retS = "";
             bool tIsOkB = false;
-            string tBritetoN = "";
-
-            bool tIsCmdsOkB = false;
-            string tBritetoN01 = "";
+            string tBasName = "";
 
             if (!tIsOkB)
             {
@@ -202,18 +197,15 @@ namespace BRITETO.Printer
             if (!tIsOkB)
             {
 
-                tBritetoN = tmpfBritetoN;
-
-                if (GlobalConst.FormConfigurationPrinting_Downkey_BP_208.Contains("," + tBritetoN + ","))
+                if (GlobalConst.FormConfigurationPrinting_Downkey_BP_208.Contains("," + tmpfBritetoN + ","))
                 {
                     retS = "TP80BE"; tIsOkB = true;
                 }
                 else
                 {
-                    tIsCmdsOkB = BRITETO.Printer.GlobalCmdsVar.Cmds_TransformBritetoName(tBritetoN, ref tBritetoN01);
-                    if (tIsCmdsOkB)
+                    if (BRITETO.Printer.GlobalCmdsVar.Cmds_TransformBritetoName(tmpfBritetoN, ref tBasName))
                     {
-                        retS = tBritetoN01; tIsOkB = true;
+                        retS = tBasName; tIsOkB = true;
                     }
 
 
