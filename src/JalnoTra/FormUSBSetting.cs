@@ -12,7 +12,7 @@ namespace JalnoTra
     {
         private BRITETO.Printer.BasePrinter printer;
         private bool bVersion8Up = false;
-        private Command_Key kc=null;
+        private Command_Key keyCommand=null;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.RadioButton rdoVS;
         private System.Windows.Forms.RadioButton rdoUSB;
@@ -32,7 +32,7 @@ namespace JalnoTra
         {
             printer = print;
 
-            kc=new Command_Key(print);
+            keyCommand=new Command_Key(print);
             bVersion8Up = BRITETO.Printer.GlobalConst.KeyCMD.Contains("," + printer.ModelName + ",");
         }
 
@@ -52,22 +52,21 @@ namespace JalnoTra
                 }
                 if (bVersion8Up)
                 {
-                    byte val = 0;
-                    val = (byte)(rdoVS.Checked ? 1 : 0);
-                    kc.SetVal(1, Command_Key.PARA_usb_interface_select, val);
+                    byte val = (byte)(rdoVS.Checked ? 1 : 0);
+                    keyCommand.SetVal(1, Command_Key.PARA_usb_interface_select, val);
                 }
                 else
                 {
-                    byte[] byFact={};
-                    byte[] buff = { 0x1d, 0x28, 0x45, 0x03, 0x00, 0x01, 0x49, (byte)'N' };//GS ( E 
-                    printer.WriteData(buff, buff.Length);
+                    byte[] reply={};
+                    byte[] enterSettingMode = { 0x1d, 0x28, 0x45, 0x03, 0x00, 0x01, 0x49, (byte)'N' };//GS ( E 
+                    printer.WriteData(enterSettingMode, enterSettingMode.Length);
                     System.Threading.Thread.Sleep(10);
 
                     if (BRITETO.Printer.GlobalConst.IsUSBSetRead372000.Contains("," + printer.ModelName + ","))
                     {
-                        byFact = new byte[3] ;
-                        int resultold = printer.ReadData(ref byFact);
-                        if (resultold != 3 || byFact[0] != 0x37)
+                        reply = new byte[3] ;
+                        int readCount = printer.ReadData(ref reply);
+                        if (readCount != 3 || reply[0] != 0x37)
                         {
                             System.Windows.Forms.MessageBox.Show(MyResources.CodePageFailure);
                             return;
@@ -75,22 +74,22 @@ namespace JalnoTra
                     }
                     else
                     {
-                        byFact = new byte[1];
-                        int result = printer.ReadData(ref byFact);
-                        if (result == 0 || byFact[0] != 0x31)
+                        reply = new byte[1];
+                        int readCount = printer.ReadData(ref reply);
+                        if (readCount == 0 || reply[0] != 0x31)
                         {
                             System.Windows.Forms.MessageBox.Show(MyResources.CodePageFailure);
                             return;
                         }
                     }
-                    byte[] buff1={0x1d, 0x28, 0x45, 0x3, 0x0, 0xf, 0x2, (byte)(rdoVS.Checked ? 0x30 : 0x31), 0x00};//GS ( E 
-                    printer.WriteData(buff1, buff1.Length);
+                    byte[] setUsbMode={0x1d, 0x28, 0x45, 0x3, 0x0, 0xf, 0x2, (byte)(rdoVS.Checked ? 0x30 : 0x31), 0x00};//GS ( E 
+                    printer.WriteData(setUsbMode, setUsbMode.Length);
                     
                     //本质是纯发送，上位机读下不响应的指令
-                    byte[] buff2={0x1d, 0x28, 0x45, 0x4, 0x0, 0x2, 0x4f, 0x55, 0x54};//GS ( E 
-                    printer.WriteData(buff2, buff2.Length);
-                    byte[] byByte = new byte[3];
-                    printer.ReadData(ref byByte, 0, byByte.Length,0);
+                    byte[] endSettingMode={0x1d, 0x28, 0x45, 0x4, 0x0, 0x2, 0x4f, 0x55, 0x54};//GS ( E 
+                    printer.WriteData(endSettingMode, endSettingMode.Length);
+                    byte[] endReply = new byte[3];
+                    printer.ReadData(ref endReply, 0, endReply.Length,0);
 
                 }
                 System.Windows.Forms.MessageBox.Show(MyResources.SavingSettingOK);
@@ -121,7 +120,7 @@ namespace JalnoTra
                 if (bVersion8Up)
                 {
                     byte val = 0;
-                    kc.GetVal(1, Command_Key.PARA_usb_interface_select, ref val);
+                    keyCommand.GetVal(1, Command_Key.PARA_usb_interface_select, ref val);
                     if (val == 1)
                     {
                         rdoVS.Checked = true;
@@ -134,19 +133,19 @@ namespace JalnoTra
                 else
                 {
                     //查询返回
-                    byte[] buff = new byte[6];
+                    byte[] reply = new byte[6];
                     //GS ( E
-                    byte[] buff1 = { 0x1d, 0x28, 0x45, 0x02, 0x00, 0x10, 0x02 };
-                    printer.WriteData(buff1, buff1.Length);
+                    byte[] queryUsbMode = { 0x1d, 0x28, 0x45, 0x02, 0x00, 0x10, 0x02 };
+                    printer.WriteData(queryUsbMode, queryUsbMode.Length);
 
                     System.Threading.Thread.Sleep(50);
-                    int resultold = printer.ReadData(ref buff, 0, buff.Length, 3);
+                    int readCount = printer.ReadData(ref reply, 0, reply.Length, 3);
 
                     //读成功   30--VSCOM（自定义串口设备），31--USB
-                    if (resultold > 4)
+                    if (readCount > 4)
                     {
-                        rdoVS.Checked = (buff[4] == 0x30);
-                        rdoUSB.Checked = (buff[4] == 0x31);
+                        rdoVS.Checked = (reply[4] == 0x30);
+                        rdoUSB.Checked = (reply[4] == 0x31);
                     }
                     else
                     {
