@@ -174,26 +174,26 @@ namespace JalnoTra
                     }
                 }
 
-                string s = "";
+                string reply = "";
                 for (int i = 0; i < 100; i++)
                 {
-                    string w = pg.GetVal("");
-                    if (w == "")
+                    string chunk = pg.GetVal("");
+                    if (chunk == "")
                     {
                         Thread.Sleep(100);
                         continue;
                     }
 
-                    s += w;
+                    reply += chunk;
 
                     //返回 ok ng
-                    if (s.ToLower() == "ok" || GlobalCmnVar.TrimZero(s.Trim()).ToUpper() == "OK")
+                    if (reply.ToLower() == "ok" || GlobalCmnVar.TrimZero(reply.Trim()).ToUpper() == "OK")
                     {
                         MessageBox.Show(MyResources.writeSuccess);
                         return;
                     }
 
-                    if (s.ToLower() == "ng" || GlobalCmnVar.TrimZero(s.Trim()).ToUpper() == "NG")
+                    if (reply.ToLower() == "ng" || GlobalCmnVar.TrimZero(reply.Trim()).ToUpper() == "NG")
                     {
                         MessageBox.Show(MyResources.writeFailure);
                         return;
@@ -335,36 +335,36 @@ namespace JalnoTra
                     }
                 }
 
-                byte[] bts = new byte[512];
-                int Cnt = 0;
+                byte[] received = new byte[512];
+                int receivedLength = 0;
 
                 for (int i = 0; i < 10; i++)
                 {
-                    byte[] b = pg.GetVal_Bytes("");
-                    if (b == null)
+                    byte[] chunk = pg.GetVal_Bytes("");
+                    if (chunk == null)
                     {
                         Thread.Sleep(100);
                         continue;
                     }
                     else
                     {
-                        System.Array.Copy(b, 0, bts, Cnt, b.Length);
-                        Cnt += b.Length;
+                        System.Array.Copy(chunk, 0, received, receivedLength, chunk.Length);
+                        receivedLength += chunk.Length;
 
 
                         //判断是否结束标志
                         {
-                            string s = System.Text.Encoding.ASCII.GetString(bts, 0, Cnt);
+                            string reply = System.Text.Encoding.ASCII.GetString(received, 0, receivedLength);
 
-                            if (s.ToLower() == "ng" || GlobalCmnVar.TrimZero(s.Trim()).ToUpper() == "NG")
+                            if (reply.ToLower() == "ng" || GlobalCmnVar.TrimZero(reply.Trim()).ToUpper() == "NG")
                             {
                                 MessageBox.Show(MyResources.writeFailure);
                                 return;
                             }
 
-                            if (Cnt >= readlen * 2)
+                            if (receivedLength >= readlen * 2)
                             {
-                                tbxReadRfid.Text = s;
+                                tbxReadRfid.Text = reply;
                                 return;
                             }
                         }
@@ -480,36 +480,36 @@ namespace JalnoTra
                     }
                 }
 
-                byte[] bts = new byte[512];
-                int Cnt = 0;
+                byte[] received = new byte[512];
+                int receivedLength = 0;
 
                 for (int i = 0; i < 10; i++)
                 {
-                    byte[] b = pg.GetVal_Bytes("");
-                    if (b == null)
+                    byte[] chunk = pg.GetVal_Bytes("");
+                    if (chunk == null)
                     {
                         Thread.Sleep(100);
                         continue;
                     }
                     else
                     {
-                        System.Array.Copy(b, 0, bts, Cnt, b.Length);
-                        Cnt += b.Length;
+                        System.Array.Copy(chunk, 0, received, receivedLength, chunk.Length);
+                        receivedLength += chunk.Length;
 
 
                         //判断是否结束标志
                         {
-                            string s = System.Text.Encoding.ASCII.GetString(bts, 0, Cnt);
+                            string reply = System.Text.Encoding.ASCII.GetString(received, 0, receivedLength);
 
-                            if (s.ToLower() == "ng" || GlobalCmnVar.TrimZero(s.Trim()).ToUpper() == "NG")
+                            if (reply.ToLower() == "ng" || GlobalCmnVar.TrimZero(reply.Trim()).ToUpper() == "NG")
                             {
                                 MessageBox.Show(MyResources.ReadFailure);
                                 return;
                             }
 
-                            if (Cnt >= readlen * 2)
+                            if (receivedLength >= readlen * 2)
                             {
-                                tbxReadRfid.Text = s;
+                                tbxReadRfid.Text = reply;
                                 return;
                             }
                         }
