@@ -140,8 +140,7 @@ namespace JalnoTra
             rbtnHex.Checked = true;
             txtTimeSet.ReadOnly = true;
             btnMore.Visible = false;
-            int iWidth = this.Width;
-            GlobalUtilityVar.TempLog(iWidth.ToString());
+            GlobalUtilityVar.TempLog(this.Width.ToString());
             GlobalUtilityVar.TempLog(this.Height.ToString());
 
             if (GlobalUtilityVar.GIsDebug)
@@ -158,20 +157,20 @@ namespace JalnoTra
             ofdSelect.ValidateNames = true;
             ofdSelect.FilterIndex = 1;
             ofdSelect.Multiselect = false;
-            string Str = "";
+            string text = "";
             if (ofdSelect.ShowDialog() == DialogResult.OK)
             {
                 txtPath.Text = ofdSelect.FileName;
                 string fileName = txtPath.Text.Trim();
-                using (BinaryReader NN_Reader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (BinaryReader reader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
-                    byte[] PC_ByteData = new byte[409600];
+                    byte[] buffer = new byte[409600];
                     txtBoxTest.Text = "";
                     try
                     {
                         //读取文件，每409600字节加载到文本框
 
-                        NN_Reader.BaseStream.Position = 0;
+                        reader.BaseStream.Position = 0;
                         SendString = new ArrayList();
                         intReadFileTimes = 0;
                         isOutMemory = false;
@@ -180,9 +179,9 @@ namespace JalnoTra
                         int count = 0;
                         do
                         {
-                            count = NN_Reader.BaseStream.Read(PC_ByteData, 0, PC_ByteData.Length);
-                            Str = (Encoding.GetEncoding(GetLanguageString_1()).GetString(PC_ByteData, 0, count));
-                            string strMessage = ((rbtnText.Checked) ? Str : ToHexString(PC_ByteData, 0, count));
+                            count = reader.BaseStream.Read(buffer, 0, buffer.Length);
+                            text = (Encoding.GetEncoding(GetLanguageString_1()).GetString(buffer, 0, count));
+                            string strMessage = ((rbtnText.Checked) ? text : ToHexString(buffer, 0, count));
                             txtBoxTest.AppendText(strMessage);
                             intReadFileTimes++;
 
@@ -193,7 +192,7 @@ namespace JalnoTra
                             }
 
                             SendString.Add(strMessage);
-                        } while (count != 0 && count >= PC_ByteData.Length);
+                        } while (count != 0 && count >= buffer.Length);
 
                         if (isOutMemory)
                         {
@@ -455,14 +454,14 @@ namespace JalnoTra
         //Text convert to hex.
         public string txtToHexToString(string Message)
         {
-            StringBuilder PS_AscrToHex1 = new StringBuilder();
+            StringBuilder sb = new StringBuilder();
 
-            foreach (byte padr in Encoding.GetEncoding(GetLanguageString_1()).GetBytes(Message))
+            foreach (byte value in Encoding.GetEncoding(GetLanguageString_1()).GetBytes(Message))
             {
-                PS_AscrToHex1.AppendFormat("0x{0:X2} ", padr);
+                sb.AppendFormat("0x{0:X2} ", value);
             }
 
-            return PS_AscrToHex1.ToString();
+            return sb.ToString();
         }
 
         public string hexToTxt(string txtinfo)
@@ -491,29 +490,29 @@ namespace JalnoTra
 
         public byte[] txtToHex(string Message)
         {
-            string strNose = "";
-            int iNoWorkA = 0;
-            int iNoWorkRun = 0;
+            string hexByte = "";
+            int copyIndex = 0;
+            int convertIndex = 0;
 
-            byte[] PC_intData = new byte[Encoding.GetEncoding(GetLanguageString_1()).GetByteCount(Message)];
+            byte[] data = new byte[Encoding.GetEncoding(GetLanguageString_1()).GetByteCount(Message)];
             //人为地初始化为Null,以免出现代码检究Warning CS0165
-            for (int nj = 0; nj < PC_intData.Length; nj++)
+            for (int i = 0; i < data.Length; i++)
             {
-                PC_intData[nj] = 0;
+                data[i] = 0;
             }
 
             foreach (byte b in Encoding.GetEncoding(GetLanguageString_1()).GetBytes(Message))
             {
-                PC_intData[iNoWorkA++] = b;
+                data[copyIndex++] = b;
             }
 
-            foreach (int strNoWork1 in PC_intData)
+            foreach (int value in data)
             {
-                strNose = string.Format("0x{0:X2}", strNoWork1) + " ";
-                PC_intData[iNoWorkRun++] = Convert.ToByte(strNose.Trim(), 16);
+                hexByte = string.Format("0x{0:X2}", value) + " ";
+                data[convertIndex++] = Convert.ToByte(hexByte.Trim(), 16);
             }
 
-            return (PC_intData);
+            return (data);
         }
 
         public void txtIsReadonly()
