@@ -112,12 +112,12 @@ namespace JalnoTra {
         //获取打印机信息
         public void GetHardwareInfo(byte[] resbyte)
         {
-            bool IsHAveBlackMarkSensor = GetBit(resbyte[0], 3);
-            bool IsOpenLidSensoer = GetBit(resbyte[0], 2);
+            bool HasBlackMarkSensor = GetBit(resbyte[0], 3);
+            bool HasOpenLidSensor = GetBit(resbyte[0], 2);
             bool IsCute = GetBit(resbyte[1], 7);
             bool IsFiscal = GetBit(resbyte[1], 6);
             bool Is80MMPaperWidth = GetBit(resbyte[1], 5);
-            LoadCmbItem(IsHAveBlackMarkSensor, IsOpenLidSensoer, IsCute, IsFiscal, Is80MMPaperWidth);
+            LoadCmbItem(HasBlackMarkSensor, HasOpenLidSensor, IsCute, IsFiscal, Is80MMPaperWidth);
         }
 
         //给一个字节某一位置1或0
