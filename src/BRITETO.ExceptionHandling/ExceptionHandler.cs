@@ -37,9 +37,4 @@ namespace BRITETO.Printer
     {
         public static IExceptionHandler ExceptionHandler { get; set; } = new MessageBoxExceptionHandler();
     }
-
-    // 同一个处理者的另一个名字 (FormUSBSetting 用它)
-    public class CurrentError : CurrentProvider
-    {
-    }
 }

@@ -159,7 +159,7 @@ namespace JalnoTra
             }
             catch (Exception se)
             {
-                CurrentError.ExceptionHandler.ProcessException(this, se);
+                CurrentProvider.ExceptionHandler.ProcessException(this, se);
                 this.Close();
 
             }
