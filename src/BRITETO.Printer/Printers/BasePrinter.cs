@@ -32,22 +32,22 @@ namespace BRITETO.Printer
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				return false;
 			}
-			int num = 0;
-			long num2 = 0L;
-			int num3 = GlobalConst.DFUPacketSize512.Contains(',' + this.modelName + ',') ? 512 : 2048;
-			long num4 = 0L;
+			int packetCount = 0;
+			long totalFileSize = 0L;
+			int packetSize = GlobalConst.DFUPacketSize512.Contains(',' + this.modelName + ',') ? 512 : 2048;
+			long totalDownloadedSize = 0L;
 			bool result = false;
 			bool cancelled = false;
 			bool isOpen = this.currentPort.IsOpen;
 			using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 			{
-				num += Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(num3)));
-				num2 += fileStream.Length;
+				packetCount += Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(packetSize)));
+				totalFileSize += fileStream.Length;
 			}
 			downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CountPackets;
 			downloadNoticeEventArgs.FileCount = 1;
-			downloadNoticeEventArgs.TotalFileSize = num2;
-			downloadNoticeEventArgs.TotalPackageCount = num;
+			downloadNoticeEventArgs.TotalFileSize = totalFileSize;
+			downloadNoticeEventArgs.TotalPackageCount = packetCount;
 			this.FireDownloadEvent(downloadNoticeEventArgs);
 			try
 			{
@@ -62,33 +62,33 @@ namespace BRITETO.Printer
 					this.currentPort.ClosePort();
 					this.currentPort.OpenPort();
 				}
-				long num5 = 0L;
-				byte[] array = null;
-				int num6 = 0;
+				long fileDownloadedSize = 0L;
+				byte[] answer = null;
+				int tries = 0;
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.StartDownload;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				do
 				{
-					num6++;
+					tries++;
 					result = false;
-					byte[] array2 = new byte[2];
-					byte[] array3 = new byte[]
+					byte[] handshakeAnswer = new byte[2];
+					byte[] handshakeCommand = new byte[]
 					{
 						18,
 						77
 					};
 					try
 					{
-						this.currentPort.WriteData(array3, 0, array3.Length);
-						int num7 = 0;
+						this.currentPort.WriteData(handshakeCommand, 0, handshakeCommand.Length);
+						int answerLength = 0;
 						try
 						{
-							num7 = this.ReadData(ref array2, 0, 2);
+							answerLength = this.ReadData(ref handshakeAnswer, 0, 2);
 						}
 						catch (TimeoutException)
 						{
 						}
-						if (num7 == 2 && array2[0] == 79 && array2[1] == 75)
+						if (answerLength == 2 && handshakeAnswer[0] == 79 && handshakeAnswer[1] == 75)
 						{
 							result = true;
 						}
@@ -99,7 +99,7 @@ namespace BRITETO.Printer
 						throw ex;
 					}
 				}
-				while (!result && num6<2 && !this.CancelCommunication);
+				while (!result && tries<2 && !this.CancelCommunication);
 				if (!result)
 				{
 					throw new ExceptionData(PrinterConfigure.ResourceMine.FWUpdateError, ExceptionAction.All);
@@ -107,174 +107,174 @@ namespace BRITETO.Printer
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
 				downloadNoticeEventArgs.TotalDownloadedSize = 0L;
 				downloadNoticeEventArgs.TotalDownloadedPackageCount = 0;
-				byte b = 10;
-				byte b2 = 2;
-				byte[] array5 = new byte[(int)b + num3 + (int)b2];
-				array5[0] = 221;
-				array5[1] = 204;
-				array5[2] = 187;
-				array5[3] = 170;
-				for (int i = 4; i < (int)b; i++)
+				int headerLength = 10;
+				int checksumLength = 2;
+				byte[] packet = new byte[headerLength + packetSize + checksumLength];
+				packet[0] = 221;
+				packet[1] = 204;
+				packet[2] = 187;
+				packet[3] = 170;
+				for (int i = 4; i < headerLength; i++)
 				{
-					array5[i] = 0;
+					packet[i] = 0;
 				}
-				array = new byte[(int)(b2 + 10)];
+				answer = new byte[checksumLength + 10];
 				if (this.CancelCommunication)
 				{
 					return false;
 				}
 				result = false;
-				using (FileStream fileStream2 = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
-					int num8 = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream2.Length) / Convert.ToDouble(num3)));
-					if (fileStream2.Length % (long)num3 == 0L)
+					int filePacketCount = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(packetSize)));
+					if (fileStream.Length % packetSize == 0L)
 					{
-						num8++;
+						filePacketCount++;
 					}
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
-					int num9 = fileName.LastIndexOf("\\");
-					downloadNoticeEventArgs.CurrentFileName = ((num9 > 0) ? fileName.Substring(num9 + 1) : fileName);
+					int slashIndex = fileName.LastIndexOf("\\");
+					downloadNoticeEventArgs.CurrentFileName = ((slashIndex > 0) ? fileName.Substring(slashIndex + 1) : fileName);
 					downloadNoticeEventArgs.CurrentFileItemNo = 1;
-					downloadNoticeEventArgs.CurrentFileSize = fileStream2.Length;
-					downloadNoticeEventArgs.CurrentFilePackageCount = num8;
+					downloadNoticeEventArgs.CurrentFileSize = fileStream.Length;
+					downloadNoticeEventArgs.CurrentFilePackageCount = filePacketCount;
 					downloadNoticeEventArgs.CurrentFilePackageNo = 0;
 					downloadNoticeEventArgs.CurrentDownloadSize = 0L;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
-					int num10 = (int)fileStream2.Length;
-					num5 = 0L;
-					for (int j = 0; j < num8; j++)
+					int bytesLeft = (int)fileStream.Length;
+					fileDownloadedSize = 0L;
+					for (int j = 0; j < filePacketCount; j++)
 					{
 						if (this.CancelCommunication)
 						{
 							return false;
 						}
-						int num11;
-						if (num10 > num3)
+						int dataLength;
+						if (bytesLeft > packetSize)
 						{
-							num11 = num3;
-							num10 -= num11;
+							dataLength = packetSize;
+							bytesLeft -= dataLength;
 						}
 						else
 						{
-							num11 = num10;
-							num10 -= num11;
+							dataLength = bytesLeft;
+							bytesLeft -= dataLength;
 						}
-						if (num11 > 0)
+						if (dataLength > 0)
 						{
-							fileStream2.Read(array5, (int)b, num11);
+							fileStream.Read(packet, headerLength, dataLength);
 						}
-						if (num11 < num3)
+						if (dataLength < packetSize)
 						{
-							for (int k = num11; k < num3; k++)
+							for (int k = dataLength; k < packetSize; k++)
 							{
-								array5[k + (int)b] = 0;
+								packet[k + headerLength] = 0;
 							}
 						}
-						ByteArrayUtility.Int32ToByteArray(j, array5, 4);
-						ByteArrayUtility.ShortToByteArray((short)num11, array5, 8);
-						int num12 = 0;
-						for (int l = 0; l < (int)b + num11; l++)
+						ByteArrayUtility.Int32ToByteArray(j, packet, 4);
+						ByteArrayUtility.ShortToByteArray((short)dataLength, packet, 8);
+						int checksum = 0;
+						for (int l = 0; l < headerLength + dataLength; l++)
 						{
-							num12 += (int)array5[l];
-							num12 &= 65535;
+							checksum += packet[l];
+							checksum &= 65535;
 						}
-						ByteArrayUtility.ShortToByteArray((short)num12, array5, (int)b + num3);
-						int num13 = 0;
+						ByteArrayUtility.ShortToByteArray((short)checksum, packet, headerLength + packetSize);
+						int retries = 0;
 						do
 						{
 							try
 							{
-								for (int m = 0; m < array.Length; m++)
+								for (int m = 0; m < answer.Length; m++)
 								{
-									array[m] = 0;
+									answer[m] = 0;
 								}
-								this.currentPort.WriteData(array5, 0, (int)b + num3 + 2);
-								int num14 = 0;
-								int num15 = 0;
-								int num16 = array.Length;
-								int num17 = 0;
+								this.currentPort.WriteData(packet, 0, headerLength + packetSize + checksumLength);
+								int readCount = 0;
+								int received = 0;
+								int missing = answer.Length;
+								int waits = 0;
 								do
 								{
 									try
 									{
-										num14 = 0;
-										num14 += this.currentPort.ReadData(array, num15, num16);
-										num15 += num14;
-										num16 -= num14;
+										readCount = 0;
+										readCount += this.currentPort.ReadData(answer, received, missing);
+										received += readCount;
+										missing -= readCount;
 									}
 									catch (TimeoutException)
 									{
 									}
-									if (num16 > 0)
+									if (missing > 0)
 									{
-										Thread.Sleep(++num17 * 3);
+										Thread.Sleep(++waits * 3);
 									}
 								}
-								while (num16 > 0 && num17 < 5 && !this.CancelCommunication);
-								if (num16 > 0)
+								while (missing > 0 && waits < 5 && !this.CancelCommunication);
+								if (missing > 0)
 								{
 									throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
 								}
 								result = true;
 								for (int n = 0; n < 8; n++)
 								{
-									if (array[n] != array5[n])
+									if (answer[n] != packet[n])
 									{
 										result = false;
 										break;
 									}
 								}
-								if (result && array[8] == 0 && array[9] == 0)
+								if (result && answer[8] == 0 && answer[9] == 0)
 								{
-									num12 = 0;
-									for (int num18 = 0; num18 < 10; num18++)
+									checksum = 0;
+									for (int l = 0; l < 10; l++)
 									{
-										num12 += (int)array[num18];
-										num12 &= 65535;
+										checksum += answer[l];
+										checksum &= 65535;
 									}
-									result = (array[10] == (byte)(num12 & 255) && array[11] == (byte)((num12 & 65280) >> 8));
+									result = (answer[10] == (byte)(checksum & 255) && answer[11] == (byte)((checksum & 65280) >> 8));
 								}
 								else
 								{
 									result = false;
 								}
 							}
-							catch (Exception ex2)
+							catch (Exception ex)
 							{
 								result = false;
-								throw ex2;
+								throw ex;
 							}
 							if (result)
 							{
 								break;
 							}
 						}
-						while (num13++ < 3 && !this.CancelCommunication);
+						while (retries++ < 3 && !this.CancelCommunication);
 						if (!result)
 						{
 							throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontAsFileCodeError, ExceptionAction.All);
 						}
 						if (result)
 						{
-							num5 += (long)num11;
-							num4 += (long)num11;
+							fileDownloadedSize += dataLength;
+							totalDownloadedSize += dataLength;
 							downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CompleteOnePacket;
 							downloadNoticeEventArgs.CurrentFilePackageNo = j;
-							downloadNoticeEventArgs.CurrentDownloadSize = num5;
-							downloadNoticeEventArgs.TotalDownloadedSize = num4;
+							downloadNoticeEventArgs.CurrentDownloadSize = fileDownloadedSize;
+							downloadNoticeEventArgs.TotalDownloadedSize = totalDownloadedSize;
 							downloadNoticeEventArgs.TotalDownloadedPackageCount += 1;
 							this.FireDownloadEvent(downloadNoticeEventArgs);
 						}
 					}
 				}
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
 				if (!this.CancelCommunication)
 				{
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
-					downloadNoticeEventArgs.ErrorMessage = ((ex3 is ExceptionData) ? ((ExceptionData)ex3).Message : ex3.Message);
-					downloadNoticeEventArgs.OccuredException = ex3;
+					downloadNoticeEventArgs.ErrorMessage = ((ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message);
+					downloadNoticeEventArgs.OccuredException = ex;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
 					return false;
 				}
@@ -293,7 +293,7 @@ namespace BRITETO.Printer
 			if (!cancelled)
 			{
 				downloadNoticeEventArgs.EventType = (result ? DownloadNoticeEventType.DowloandFinish : DownloadNoticeEventType.DownloadFailed);
-				downloadNoticeEventArgs.TotalDownloadedSize = num4;
+				downloadNoticeEventArgs.TotalDownloadedSize = totalDownloadedSize;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				return result;
 			}
