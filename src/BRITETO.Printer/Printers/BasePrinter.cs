@@ -311,14 +311,14 @@ namespace BRITETO.Printer
 				return false;
 			}
 			Command_BelviNo command_BelviNo = new Command_BelviNo();
-			byte[] array = null;
-			string text = null;
-			byte[] array2 = null;
-			int num = 0;
-			long num2 = 0L;
-			int num3 = 18;
-			int num4 = 1024 - num3;
-			long num5 = 0L;
+			byte[] buffer = null;
+			string message = null;
+			byte[] fileData = null;
+			int packetCount = 0;
+			long fileSize = 0L;
+			int frameOverhead = 18;
+			int packetSize = 1024 - frameOverhead;
+			long totalDownloadedSize = 0L;
 			bool result = false;
 			bool cancelled = false;
 			bool isOpen = this.currentPort.IsOpen;
@@ -336,22 +336,22 @@ namespace BRITETO.Printer
 					this.currentPort.OpenPort();
 				}
 				this.ReadOldData();
-				byte[] array3 = command_BelviNo.Create_MaxLength();
-				this.currentPort.WriteData(array3, 0, array3.Length);
+				byte[] frame = command_BelviNo.Create_MaxLength();
+				this.currentPort.WriteData(frame, 0, frame.Length);
 				try
 				{
-					array = new byte[32];
-					int num6 = this.ReadData(ref array);
-					if (num6 > 0)
+					buffer = new byte[32];
+					int answerLength = this.ReadData(ref buffer);
+					if (answerLength > 0)
 					{
-						array3 = new byte[num6];
-						for (int i = 0; i < array3.Length; i++)
+						frame = new byte[answerLength];
+						for (int i = 0; i < frame.Length; i++)
 						{
-							array3[i] = array[i];
+							frame[i] = buffer[i];
 						}
-						if (command_BelviNo.Decode_MaxLength(array3, out text))
+						if (command_BelviNo.Decode_MaxLength(frame, out message))
 						{
-							num4 = command_BelviNo.PacketSize;
+							packetSize = command_BelviNo.PacketSize;
 						}
 					}
 				}
@@ -360,31 +360,31 @@ namespace BRITETO.Printer
 				}
 				using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
-					num += Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(num4)));
-					num2 += fileStream.Length;
-					array2 = new byte[fileStream.Length];
-					fileStream.Read(array2, 0, array2.Length);
+					packetCount += Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(packetSize)));
+					fileSize += fileStream.Length;
+					fileData = new byte[fileStream.Length];
+					fileStream.Read(fileData, 0, fileData.Length);
 				}
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CountPackets;
 				downloadNoticeEventArgs.FileCount = 1;
-				downloadNoticeEventArgs.TotalFileSize = num2;
-				downloadNoticeEventArgs.TotalPackageCount = num;
+				downloadNoticeEventArgs.TotalFileSize = fileSize;
+				downloadNoticeEventArgs.TotalPackageCount = packetCount;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				result = false;
-				array3 = command_BelviNo.Create_File_Start(Command_BelviNo.FileType.MCU, array2.Length);
-				this.currentPort.WriteData(array3, 0, array3.Length);
+				frame = command_BelviNo.Create_File_Start(Command_BelviNo.FileType.MCU, fileData.Length);
+				this.currentPort.WriteData(frame, 0, frame.Length);
 				try
 				{
-					array = new byte[32];
-					int num7 = this.ReadData(ref array);
-					if (num7 > 0)
+					buffer = new byte[32];
+					int answerLength = this.ReadData(ref buffer);
+					if (answerLength > 0)
 					{
-						array3 = new byte[num7];
-						for (int j = 0; j < array3.Length; j++)
+						frame = new byte[answerLength];
+						for (int j = 0; j < frame.Length; j++)
 						{
-							array3[j] = array[j];
+							frame[j] = buffer[j];
 						}
-						if (command_BelviNo.Decode_File_Start(array3, out text))
+						if (command_BelviNo.Decode_File_Start(frame, out message))
 						{
 							result = true;
 						}
@@ -397,9 +397,9 @@ namespace BRITETO.Printer
 				{
 					throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
 				}
-				long num8 = 0L;
-				byte[] recvBuffer = new byte[num3 - 1];
-				int num9 = 0;
+				long fileDownloadedSize = 0L;
+				byte[] recvBuffer = new byte[frameOverhead - 1];
+				int tries = 0;
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.StartDownload;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
@@ -410,43 +410,43 @@ namespace BRITETO.Printer
 					return false;
 				}
 				result = false;
-				List<byte[]> list = command_BelviNo.Create_File_Download(array2);
-				int num10 = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(num2) / Convert.ToDouble(num4)));
-				if (num2 % (long)num4 == 0L)
+				List<byte[]> packets = command_BelviNo.Create_File_Download(fileData);
+				int filePacketCount = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileSize) / Convert.ToDouble(packetSize)));
+				if (fileSize % packetSize == 0L)
 				{
-					num10++;
+					filePacketCount++;
 				}
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
-				int num11 = fileName.LastIndexOf("\\");
-				downloadNoticeEventArgs.CurrentFileName = ((num11 > 0) ? fileName.Substring(num11 + 1) : fileName);
+				int slashIndex = fileName.LastIndexOf("\\");
+				downloadNoticeEventArgs.CurrentFileName = ((slashIndex > 0) ? fileName.Substring(slashIndex + 1) : fileName);
 				downloadNoticeEventArgs.CurrentFileItemNo = 1;
-				downloadNoticeEventArgs.CurrentFileSize = num2;
-				downloadNoticeEventArgs.CurrentFilePackageCount = num10;
+				downloadNoticeEventArgs.CurrentFileSize = fileSize;
+				downloadNoticeEventArgs.CurrentFilePackageCount = filePacketCount;
 				downloadNoticeEventArgs.CurrentFilePackageNo = 0;
 				downloadNoticeEventArgs.CurrentDownloadSize = 0L;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
-				int num12 = (int)num2;
-				num8 = 0L;
-				for (int k = 0; k < num10; k++)
+				int bytesLeft = (int)fileSize;
+				fileDownloadedSize = 0L;
+				for (int k = 0; k < filePacketCount; k++)
 				{
 					if (this.CancelCommunication)
 					{
 						return false;
 					}
-					byte[] array4 = list[k];
-					int num13;
-					if (k == num10 - 1)
+					byte[] packet = packets[k];
+					int dataLength;
+					if (k == filePacketCount - 1)
 					{
-						num13 = num12;
+						dataLength = bytesLeft;
 					}
 					else
 					{
-						num13 = num4;
-						num12 -= num13;
+						dataLength = packetSize;
+						bytesLeft -= dataLength;
 					}
 					result = false;
-					num9 = 0;
-					while (!result && num9++ < 3 && !this.CancelCommunication)
+					tries = 0;
+					while (!result && tries++ < 3 && !this.CancelCommunication)
 					{
 						try
 						{
@@ -455,38 +455,38 @@ namespace BRITETO.Printer
 							{
 								recvBuffer[l] = 0;
 							}
-							this.currentPort.WriteData(array4, 0, array4.Length);
-							int num14 = 0;
-							int num15 = 0;
-							int num16 = recvBuffer.Length;
-							int num17 = 0;
+							this.currentPort.WriteData(packet, 0, packet.Length);
+							int readCount = 0;
+							int received = 0;
+							int missing = recvBuffer.Length;
+							int waits = 0;
 							do
 							{
 								try
 								{
-									num14 = 0;
-									num14 += this.currentPort.ReadData(recvBuffer, num15, num16);
-									num15 += num14;
-									num16 -= num14;
+									readCount = 0;
+									readCount += this.currentPort.ReadData(recvBuffer, received, missing);
+									received += readCount;
+									missing -= readCount;
 								}
 								catch (TimeoutException)
 								{
 								}
-								if (num16 > 0)
+								if (missing > 0)
 								{
-									num17++;
+									waits++;
 									Thread.Sleep(50);
 								}
 							}
-							while (num16 > 0 && num17 < 5 && !this.CancelCommunication);
-							byte[] array5 = new byte[num15];
-							for (int m = 0; m < array5.Length; m++)
+							while (missing > 0 && waits < 5 && !this.CancelCommunication);
+							byte[] answer = new byte[received];
+							for (int m = 0; m < answer.Length; m++)
 							{
-								array5[m] = recvBuffer[m];
+								answer[m] = recvBuffer[m];
 							}
-							if (array5.Length > 0)
+							if (answer.Length > 0)
 							{
-								result = command_BelviNo.Decode_File_Download(array5, out text);
+								result = command_BelviNo.Decode_File_Download(answer, out message);
 							}
 						}
 						catch (Exception)
@@ -498,30 +498,30 @@ namespace BRITETO.Printer
 					{
 						throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
 					}
-					num8 += (long)num13;
-					num5 += (long)num13;
+					fileDownloadedSize += dataLength;
+					totalDownloadedSize += dataLength;
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CompleteOnePacket;
 					downloadNoticeEventArgs.CurrentFilePackageNo = k;
-					downloadNoticeEventArgs.CurrentDownloadSize = num8;
-					downloadNoticeEventArgs.TotalDownloadedSize = num5;
+					downloadNoticeEventArgs.CurrentDownloadSize = fileDownloadedSize;
+					downloadNoticeEventArgs.TotalDownloadedSize = totalDownloadedSize;
 					downloadNoticeEventArgs.TotalDownloadedPackageCount += 1;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
 				}
 				result = false;
-				array3 = command_BelviNo.Create_File_End();
-				this.currentPort.WriteData(array3, 0, array3.Length);
+				frame = command_BelviNo.Create_File_End();
+				this.currentPort.WriteData(frame, 0, frame.Length);
 				try
 				{
-					array = new byte[32];
-					int num18 = this.ReadData(ref array);
-					if (num18 > 0)
+					buffer = new byte[32];
+					int answerLength = this.ReadData(ref buffer);
+					if (answerLength > 0)
 					{
-						array3 = new byte[num18];
-						for (int n = 0; n < array3.Length; n++)
+						frame = new byte[answerLength];
+						for (int n = 0; n < frame.Length; n++)
 						{
-							array3[n] = array[n];
+							frame[n] = buffer[n];
 						}
-						if (command_BelviNo.Decode_File_End(array3, out text))
+						if (command_BelviNo.Decode_File_End(frame, out message))
 						{
 							result = true;
 						}
@@ -535,20 +535,20 @@ namespace BRITETO.Printer
 					throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
 				}
 				result = false;
-				array3 = command_BelviNo.Create_UpdateCMD();
-				this.currentPort.WriteData(array3, 0, array3.Length);
+				frame = command_BelviNo.Create_UpdateCMD();
+				this.currentPort.WriteData(frame, 0, frame.Length);
 				try
 				{
-					array = new byte[32];
-					int num19 = this.ReadData(ref array);
-					if (num19 > 0)
+					buffer = new byte[32];
+					int answerLength = this.ReadData(ref buffer);
+					if (answerLength > 0)
 					{
-						array3 = new byte[num19];
-						for (int num20 = 0; num20 < array3.Length; num20++)
+						frame = new byte[answerLength];
+						for (int i = 0; i < frame.Length; i++)
 						{
-							array3[num20] = array[num20];
+							frame[i] = buffer[i];
 						}
-						if (command_BelviNo.Decode_UpdateCMD(array3, out text))
+						if (command_BelviNo.Decode_UpdateCMD(frame, out message))
 						{
 							result = true;
 						}
@@ -587,7 +587,7 @@ namespace BRITETO.Printer
 			if (!cancelled)
 			{
 				downloadNoticeEventArgs.EventType = (result ? DownloadNoticeEventType.DowloandFinish : DownloadNoticeEventType.DownloadFailed);
-				downloadNoticeEventArgs.TotalDownloadedSize = num5;
+				downloadNoticeEventArgs.TotalDownloadedSize = totalDownloadedSize;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				return result;
 			}
