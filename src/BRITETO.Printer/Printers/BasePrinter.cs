@@ -604,22 +604,22 @@ namespace BRITETO.Printer
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				return false;
 			}
-			int num = 0;
-			long num2 = 0L;
-			int num3 = 2016;
-			long num4 = 0L;
+			int packetCount = 0;
+			long totalFileSize = 0L;
+			int packetSize = 2016;
+			long totalDownloadedSize = 0L;
 			bool result = false;
 			bool cancelled = false;
 			bool isOpen = this.currentPort.IsOpen;
 			using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 			{
-				num += Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(num3)));
-				num2 += fileStream.Length;
+				packetCount += Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(packetSize)));
+				totalFileSize += fileStream.Length;
 			}
 			downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CountPackets;
 			downloadNoticeEventArgs.FileCount = 1;
-			downloadNoticeEventArgs.TotalFileSize = num2;
-			downloadNoticeEventArgs.TotalPackageCount = num;
+			downloadNoticeEventArgs.TotalFileSize = totalFileSize;
+			downloadNoticeEventArgs.TotalPackageCount = packetCount;
 			this.FireDownloadEvent(downloadNoticeEventArgs);
 			try
 			{
@@ -634,129 +634,129 @@ namespace BRITETO.Printer
 					this.currentPort.ClosePort();
 					this.currentPort.OpenPort();
 				}
-				long num5 = 0L;
-				byte[] array = null;
+				long fileDownloadedSize = 0L;
+				byte[] answer = null;
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.StartDownload;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
 				downloadNoticeEventArgs.TotalDownloadedSize = 0L;
 				downloadNoticeEventArgs.TotalDownloadedPackageCount = 0;
-				bool flag = this.CheckVersionESC((!GlobalConst.IsbtnDFUByBT_L200Ver.Contains(","+this.ModelName+",")) ? "2.0.3" : "3.0.2", 0);
-				byte b = (byte)((!flag) ? 19 : 29);
-				byte[] array2 = null;
-				array = new byte[8];
+				bool isNewVersion = this.CheckVersionESC((!GlobalConst.IsbtnDFUByBT_L200Ver.Contains(","+this.ModelName+",")) ? "2.0.3" : "3.0.2", 0);
+				int headerLength = (!isNewVersion) ? 19 : 29;
+				byte[] packet = null;
+				answer = new byte[8];
 				if (this.CancelCommunication)
 				{
 					return false;
 				}
 				result = false;
-				using (FileStream fileStream2 = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
-					int num7 = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream2.Length) / Convert.ToDouble(num3)));
+					int filePacketCount = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fileStream.Length) / Convert.ToDouble(packetSize)));
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Downloading;
-					int num8 = fileName.LastIndexOf("\\");
-					downloadNoticeEventArgs.CurrentFileName = ((num8 > 0) ? fileName.Substring(num8 + 1) : fileName);
+					int slashIndex = fileName.LastIndexOf("\\");
+					downloadNoticeEventArgs.CurrentFileName = ((slashIndex > 0) ? fileName.Substring(slashIndex + 1) : fileName);
 					downloadNoticeEventArgs.CurrentFileItemNo = 1;
-					downloadNoticeEventArgs.CurrentFileSize = fileStream2.Length;
-					downloadNoticeEventArgs.CurrentFilePackageCount = num7;
+					downloadNoticeEventArgs.CurrentFileSize = fileStream.Length;
+					downloadNoticeEventArgs.CurrentFilePackageCount = filePacketCount;
 					downloadNoticeEventArgs.CurrentFilePackageNo = 0;
 					downloadNoticeEventArgs.CurrentDownloadSize = 0L;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
-					int num9 = (int)fileStream2.Length;
-					num5 = 0L;
-					for (int i = 0; i < num7; i++)
+					int bytesLeft = (int)fileStream.Length;
+					fileDownloadedSize = 0L;
+					for (int i = 0; i < filePacketCount; i++)
 					{
 						if (this.CancelCommunication)
 						{
 							return false;
 						}
-						int num10;
-						if (num9 > num3)
+						int dataLength;
+						if (bytesLeft > packetSize)
 						{
-							num10 = num3;
-							num9 -= num10;
+							dataLength = packetSize;
+							bytesLeft -= dataLength;
 						}
 						else
 						{
-							num10 = num9;
+							dataLength = bytesLeft;
 						}
-						array2 = new byte[(int)b + num10];
-						if (!flag)
+						packet = new byte[headerLength + dataLength];
+						if (!isNewVersion)
 						{
-							array2[0] = 27;
-							array2[1] = 29;
-							array2[2] = 63;
-							array2[3] = 48;
-							array2[4] = 49;
-							array2[5] = 10;
-							array2[6] = 0;
+							packet[0] = 27;
+							packet[1] = 29;
+							packet[2] = 63;
+							packet[3] = 48;
+							packet[4] = 49;
+							packet[5] = 10;
+							packet[6] = 0;
 						}
 						else
 						{
-							array2[0] = 27;
-							array2[1] = 28;
-							array2[2] = 38;
-							array2[3] = 32;
-							array2[4] = 86;
-							array2[5] = 49;
-							array2[6] = 32;
-							array2[7] = 100;
-							array2[8] = 111;
-							array2[9] = 32;
-							array2[10] = 34;
-							array2[11] = 111;
-							array2[12] = 116;
-							array2[13] = 97;
-							array2[14] = 34;
-							array2[15] = 13;
-							array2[16] = 10;
+							packet[0] = 27;
+							packet[1] = 28;
+							packet[2] = 38;
+							packet[3] = 32;
+							packet[4] = 86;
+							packet[5] = 49;
+							packet[6] = 32;
+							packet[7] = 100;
+							packet[8] = 111;
+							packet[9] = 32;
+							packet[10] = 34;
+							packet[11] = 111;
+							packet[12] = 116;
+							packet[13] = 97;
+							packet[14] = 34;
+							packet[15] = 13;
+							packet[16] = 10;
 						}
-						if (num10 > 0)
+						if (dataLength > 0)
 						{
-							fileStream2.Read(array2, (int)b, num10);
+							fileStream.Read(packet, headerLength, dataLength);
 						}
-						ByteArrayUtility.Int32ToByteArray(i * num3, array2, 7 + (flag ? 10 : 0));
-						ByteArrayUtility.Int32ToByteArray(num10, array2, 11 + (flag ? 10 : 0));
-						uint num11 = this.crc32(array2, (uint)(19 + (flag ? 10 : 0)), (uint)num10);
-						ByteArrayUtility.Int32ToByteArray((long)((ulong)num11), array2, 15 + (flag ? 10 : 0));
-						int num12 = 0;
+						ByteArrayUtility.Int32ToByteArray(i * packetSize, packet, 7 + (isNewVersion ? 10 : 0));
+						ByteArrayUtility.Int32ToByteArray(dataLength, packet, 11 + (isNewVersion ? 10 : 0));
+						uint crc = this.crc32(packet, (uint)(19 + (isNewVersion ? 10 : 0)), (uint)dataLength);
+						ByteArrayUtility.Int32ToByteArray(crc, packet, 15 + (isNewVersion ? 10 : 0));
+						int retries = 0;
 						do
 						{
 							try
 							{
-								for (int j = 0; j < array.Length; j++)
+								for (int j = 0; j < answer.Length; j++)
 								{
-									array[j] = 0;
+									answer[j] = 0;
 								}
-								this.currentPort.WriteData(array2, 0, array2.Length);
-								Thread.Sleep((i != num7 - 1) ? 50 : 4500);
-								int num13 = 0;
-								int num14 = 0;
-								int num15 = array.Length;
-								int num16 = 0;
+								this.currentPort.WriteData(packet, 0, packet.Length);
+								Thread.Sleep((i != filePacketCount - 1) ? 50 : 4500);
+								int readCount = 0;
+								int received = 0;
+								int missing = answer.Length;
+								int waits = 0;
 								do
 								{
 									try
 									{
-										num13 = 0;
-										num13 += this.currentPort.ReadData(array, num14, num15);
-										num14 += num13;
-										num15 -= num13;
+										readCount = 0;
+										readCount += this.currentPort.ReadData(answer, received, missing);
+										received += readCount;
+										missing -= readCount;
 									}
 									catch (TimeoutException)
 									{
 									}
-									if (num15 > 0)
+									if (missing > 0)
 									{
-										Thread.Sleep(++num16 * 30);
+										Thread.Sleep(++waits * 30);
 									}
 								}
-								while (num15 > 0 && num16 < 5 && !this.CancelCommunication);
-								if (num15 > 0)
+								while (missing > 0 && waits < 5 && !this.CancelCommunication);
+								if (missing > 0)
 								{
 									throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontConnectError, ExceptionAction.All);
 								}
-								result = (array[0] == 27 && array[1] == 28 && array[2] == 38 && array[7] == 0);
+								result = (answer[0] == 27 && answer[1] == 28 && answer[2] == 38 && answer[7] == 0);
 							}
 							catch (Exception ex)
 							{
@@ -768,29 +768,29 @@ namespace BRITETO.Printer
 								break;
 							}
 						}
-						while (num12++ < 3 && !this.CancelCommunication);
+						while (retries++ < 3 && !this.CancelCommunication);
 						if (!result)
 						{
 							throw new ExceptionData(PrinterConfigure.ResourceMine.DownloadFontAsFileCodeError, ExceptionAction.All);
 						}
-						num5 += (long)num10;
-						num4 += (long)num10;
+						fileDownloadedSize += dataLength;
+						totalDownloadedSize += dataLength;
 						downloadNoticeEventArgs.EventType = DownloadNoticeEventType.CompleteOnePacket;
 						downloadNoticeEventArgs.CurrentFilePackageNo = i;
-						downloadNoticeEventArgs.CurrentDownloadSize = num5;
-						downloadNoticeEventArgs.TotalDownloadedSize = num4;
+						downloadNoticeEventArgs.CurrentDownloadSize = fileDownloadedSize;
+						downloadNoticeEventArgs.TotalDownloadedSize = totalDownloadedSize;
 						downloadNoticeEventArgs.TotalDownloadedPackageCount += 1;
 						this.FireDownloadEvent(downloadNoticeEventArgs);
 					}
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
 				if (!this.CancelCommunication)
 				{
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
-					downloadNoticeEventArgs.ErrorMessage = ((ex2 is ExceptionData) ? ((ExceptionData)ex2).Message : ex2.Message);
-					downloadNoticeEventArgs.OccuredException = ex2;
+					downloadNoticeEventArgs.ErrorMessage = ((ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message);
+					downloadNoticeEventArgs.OccuredException = ex;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
 					return false;
 				}
@@ -809,7 +809,7 @@ namespace BRITETO.Printer
 			if (!cancelled)
 			{
 				downloadNoticeEventArgs.EventType = (result ? DownloadNoticeEventType.DowloandFinish : DownloadNoticeEventType.DownloadFailed);
-				downloadNoticeEventArgs.TotalDownloadedSize = num4;
+				downloadNoticeEventArgs.TotalDownloadedSize = totalDownloadedSize;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				return result;
 			}
