@@ -22,7 +22,7 @@ namespace JalnoTra
         {
           IPortSettings portSettings = this.ucPrinterListWithConfigure1.GetCurrentPortSettings();
           this.currentPort = PortUtility.CreatePortObjectFromPortSettins(portSettings);
-          this.dataReceived = (byte[]) null;
+          this.dataReceived = null;
           this.currentPort.Error += new EventHandler(this.port_ErrorReceived);
           this.portChanged = false;
         }
@@ -76,21 +76,21 @@ namespace JalnoTra
         private void SetCurrentPrinter()
         {
             string printerType = "";
-            bool flag1 = false;
-            bool flag2 = false;
-            string str = "";
+            bool portIsNull = false;
+            bool portIsOpen = false;
+            string basName = "";
             printerType = this.ucPrinterListWithConfigure1.GetCurrentPrinterType();
             this.printer = PrinterUtility.CreatePrinterObject(printerType);
             this.printer.SetIsFactory1(GlobalConst.IsFactory);
             if (GlobalUtilityVar.GIsDebug)
             {
-                flag1 = this.printer.currentPort_IsNull();
+                portIsNull = this.printer.currentPort_IsNull();
             }
             this.printer.SetPortsettings(this.ucPrinterListWithConfigure1.GetCurrentPortSettings());
             if (GlobalUtilityVar.GIsDebug)
             {
-                flag1 = this.printer.currentPort_IsNull();
-                flag2 = this.printer.currentPort_IsOpen();
+                portIsNull = this.printer.currentPort_IsNull();
+                portIsOpen = this.printer.currentPort_IsOpen();
             }
 
             this.printer.SetInitFlag(true);
@@ -98,7 +98,7 @@ namespace JalnoTra
             if (printer.PortType != "TCPIP")
             { this.printer.ReadTimeout = 500; }
             
-            this.ucPrinterListWithConfigure1.btnConnectTest.Enabled = !GlobalConst.NIsHaveConnectTestPrinterList.Contains(Act_LtT_GetBritetoName(Act_Get_lstPrinter_Text_TrimIsN(), true, ref str));
+            this.ucPrinterListWithConfigure1.btnConnectTest.Enabled = !GlobalConst.NIsHaveConnectTestPrinterList.Contains(Act_LtT_GetBritetoName(Act_Get_lstPrinter_Text_TrimIsN(), true, ref basName));
 
             
             this.CheckButtonRightsByPrinterType();
@@ -119,14 +119,14 @@ namespace JalnoTra
         }
 
         private void DataReceivedAction(byte[] data) {
-          byte[] destination = new byte[16];
+          byte[] buffer = new byte[16];
           int count = 0;
           if (data == null || data.Length == 0)
           {
-            count = this.currentPort.ReadData(destination, 0, 16);
+            count = this.currentPort.ReadData(buffer, 0, 16);
             data = new byte[count];
             for (int index = 0; index < count; ++index)
-              data[index] = destination[index];
+              data[index] = buffer[index];
           }
           if (this.dataReceived == null)
           {
@@ -134,12 +134,12 @@ namespace JalnoTra
           }
           else
           {
-            byte[] destinationArray = new byte[this.dataReceived.Length + data.Length];
+            byte[] joined = new byte[this.dataReceived.Length + data.Length];
             for (int index = 0; index < this.dataReceived.Length; ++index)
-              destinationArray[index] = this.dataReceived[index];
+              joined[index] = this.dataReceived[index];
             for (int index = 0; index < data.Length; ++index)
-              destinationArray[this.dataReceived.Length + index] = data[index];
-            this.dataReceived = destinationArray;
+              joined[this.dataReceived.Length + index] = data[index];
+            this.dataReceived = joined;
           }
         }
         
@@ -155,7 +155,7 @@ namespace JalnoTra
         
         private void portErrorAction(EventArgs e)
         {           
-          CurrentProvider.ExceptionHandler.ProcessException((object) this, (Exception) new ExceptionData(new Exception(), this.communicate + e.ToString(), (ExceptionAction) ExceptionAction.Display));
+          CurrentProvider.ExceptionHandler.ProcessException(this, new ExceptionData(new Exception(), this.communicate + e.ToString(), ExceptionAction.Display));
         }
 
         private void btnQuit_Click(object sender, System.EventArgs e)
@@ -229,8 +229,8 @@ namespace JalnoTra
 
     private void helpDocumentationToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      string CultureString = Thread.CurrentThread.CurrentUICulture.Name.ToString();
-      FormPrinterTestHelp formPrinterTestHelp = new FormPrinterTestHelp(CultureString);
+      string cultureName = Thread.CurrentThread.CurrentUICulture.Name;
+      FormPrinterTestHelp formPrinterTestHelp = new FormPrinterTestHelp(cultureName);
       formPrinterTestHelp.Show();
     }
 
@@ -242,7 +242,7 @@ namespace JalnoTra
 
     private void FormFunctionTest_Load(object sender, EventArgs e)
         {
-            string str = "";
+            string basName = "";
             bool flag_isSetCurrentPrinter = false;
             if (GlobalUtilityVar.GIsDebug && this.printer != null)
             {
@@ -260,21 +260,21 @@ namespace JalnoTra
             this.CheckButtonRightsByPrinterType();
             this.CheckButtonRightsByPrinterType__After();
 
-            this.ucPrinterListWithConfigure1.btnConnectTest.Enabled = !GlobalConst.NIsHaveConnectTestPrinterList.Contains(Act_LtT_GetBritetoName(Act_Get_lstPrinter_Text_TrimIsN(), true, ref str));
+            this.ucPrinterListWithConfigure1.btnConnectTest.Enabled = !GlobalConst.NIsHaveConnectTestPrinterList.Contains(Act_LtT_GetBritetoName(Act_Get_lstPrinter_Text_TrimIsN(), true, ref basName));
 
-            System.Diagnostics.Process[] pro = System.Diagnostics.Process.GetProcesses();
-            for (int i = 0; i < pro.Length; i++)
+            System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
+            for (int i = 0; i < processes.Length; i++)
             try
             {
-                if (pro[i].ProcessName == "DALNERIXServer")
+                if (processes[i].ProcessName == "DALNERIXServer")
                 {
                     this._IsDALNERIX = true;
-                    pro[i].Kill();
+                    processes[i].Kill();
                 }
-                if (pro[i].ProcessName == "KMServer")
+                if (processes[i].ProcessName == "KMServer")
                 {
                     this._IsKM = true;
-                    pro[i].Kill();
+                    processes[i].Kill();
                 }
             }
             catch (InvalidOperationException) { } // Mono 取名时进程已退出：跳过该进程
@@ -364,15 +364,15 @@ namespace JalnoTra
     }
     private void Act_ChkButtonRightsByPrinterType_btnFontDownload(string tmpfDevPort)
     {
-      bool bol1 = false;
-      bool bol2 = false;
+      bool byModel = false;
+      bool byPort = false;
       this.btnFontDownload.Enabled = (!GlobalConst.NIsbtnFontDownload.Contains(this.strPrinterName) && (!(tmpfDevPort == "COM") || !GlobalConst.IsbtnFontDownload_COMNot.Contains(this.strPrinterName)));
       if (GlobalUtilityVar.GIsDebug)
       {
-        bol1 = GlobalConst.NIsbtnFontDownload.Contains(this.strPrinterName);
-        bol2 = GlobalConst.IsbtnFontDownload_COMNot.Contains(this.strPrinterName);
-        bol1 = !GlobalConst.NIsbtnFontDownload.Contains(this.strPrinterName);
-        bol2 = !(tmpfDevPort == "COM") || !GlobalConst.IsbtnFontDownload_COMNot.Contains(this.strPrinterName);
+        byModel = GlobalConst.NIsbtnFontDownload.Contains(this.strPrinterName);
+        byPort = GlobalConst.IsbtnFontDownload_COMNot.Contains(this.strPrinterName);
+        byModel = !GlobalConst.NIsbtnFontDownload.Contains(this.strPrinterName);
+        byPort = !(tmpfDevPort == "COM") || !GlobalConst.IsbtnFontDownload_COMNot.Contains(this.strPrinterName);
       }
       if (!this.btnFontDownload.Enabled && GlobalConst.IsFactory)
       {
@@ -382,19 +382,19 @@ namespace JalnoTra
 
     private void Act_ChkButtonRightsByPrinterType_btnFWUpdate(string tmpfDevPort)
     {
-      bool flag2 = false;
-      string tempStr = "";
-      if (!flag2 && tmpfDevPort == "USB" && GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName(this.strPrinterName), GlobalConst.FTN_FormFunctionTest_btnFWUpdateEnabled_DevPortUSB__01_IsY))
+      bool decided = false;
+      string ftnVal = "";
+      if (!decided && tmpfDevPort == "USB" && GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName(this.strPrinterName), GlobalConst.FTN_FormFunctionTest_btnFWUpdateEnabled_DevPortUSB__01_IsY))
       {
         this.btnFWUpdate.Enabled = true;
-        flag2 = true;
+        decided = true;
       }
-      if (!flag2 && GlobalDalnerixFuncFTN.GetFTNIsByModelName(GlobalCmnDalnerixVar.ModelName2ModelName(this.strPrinterName), GlobalConstVar.CFTNNo_DFU_Type1_DfuFile, ref tempStr) && GlobalConst.DFU_Command.Contains(this.strPrinterName) && tmpfDevPort == "USB")
+      if (!decided && GlobalDalnerixFuncFTN.GetFTNIsByModelName(GlobalCmnDalnerixVar.ModelName2ModelName(this.strPrinterName), GlobalConstVar.CFTNNo_DFU_Type1_DfuFile, ref ftnVal) && GlobalConst.DFU_Command.Contains(this.strPrinterName) && tmpfDevPort == "USB")
       {
         this.btnFWUpdate.Enabled = true;
-        flag2 = true;
+        decided = true;
       }
-      if (flag2)
+      if (decided)
       {
         return;
       }
@@ -418,46 +418,46 @@ namespace JalnoTra
     private void Act_ChkButtonRightsByPrinterType_btnManageImage(string tmpfBritetoName, string tmpfDevPort)
     {
       bool rtnbolXy = false;
-      bool flag1 = false;
+      bool decided = false;
       bool flaguse_IsHaveProp = false;
       bool visible = false;
-      if (!flag1)
+      if (!decided)
       {
         GlobalCmnDalnerixVar.CurrBriteto.GetEnabledByBriteto_FormFunctionTest_btnManageImage(ref flaguse_IsHaveProp, ref visible);
         if (flaguse_IsHaveProp)
         {
           rtnbolXy = visible;
-          flag1 = true;
+          decided = true;
         }
       }
-      if (!flag1)
+      if (!decided)
       {
         rtnbolXy = !GlobalConst.NIsbtnManageImage.Contains(this.strPrinterName);
-        flag1 = true;
+        decided = true;
       }
       this.btnManageImage.Enabled = rtnbolXy;
     }
     private void Act_ChkButtonRightsByPrinterType_btnDownloadImageFMode(string tmpfBritetoName, string tmpfDevPort)
     {
       bool rtnbolXy = false;
-      bool flag1 = false;
+      bool decided = false;
       bool flaguse_IsHaveProp = false;
       bool visible = false;
-      if (!flag1)
+      if (!decided)
       {
         GlobalCmnDalnerixVar.CurrBriteto.GetEnabledByBriteto_FormFunctionTest_btnDownloadImageFMode(ref flaguse_IsHaveProp, ref visible);
         if (flaguse_IsHaveProp)
         {
           rtnbolXy = visible;
-          flag1 = true;
+          decided = true;
         }
       }
-      if (!flag1)
+      if (!decided)
       {
         rtnbolXy = !GlobalConst.NIsbtnDownloadImageFMode.Contains(this.strPrinterName);
         if (GlobalConst.IsFactory && !rtnbolXy)
           rtnbolXy = GlobalConst.IsbtnDownloadImageFModeWhenIsFactory.Contains(this.strPrinterName);
-        flag1 = true;
+        decided = true;
       }
       this.btnDownloadImageFMode.Enabled = rtnbolXy;
     }
@@ -473,10 +473,10 @@ namespace JalnoTra
         private void CheckButtonRightsByPrinterType()
         {
             string str = "";
-            string tempStr2 = "";
+            string basName = "";
             bool is_Act_SetPrinterType_IsEql_PrinterStr = false;
 
-            this.strPrinterName = "," + Act_LtT_GetBritetoName(Act_Get_lstPrinter_Text_TrimIsN(), true, ref tempStr2) + ",";
+            this.strPrinterName = "," + Act_LtT_GetBritetoName(Act_Get_lstPrinter_Text_TrimIsN(), true, ref basName) + ",";
             string tmpfDevPort = "";
             if (Act_Get_lstPrinter_Text_TrimIsY().Length > 0)
             {
@@ -657,13 +657,13 @@ namespace JalnoTra
         private bool IsAdvancedSettings_Part3()
         {
             bool rtnbolXy = false;
-            bool flag1 = false;
-            if (!flag1)
+            bool decided = false;
+            if (!decided)
             {
                 if (((GlobalConst.YesAnySet_OfSwitchProgrammer.Contains(strPrinterName) && GlobalUtilityVar.GSwitchProgrammer) || GlobalConst.YesAnySet_1.Contains(strPrinterName)))
                 {
                     rtnbolXy = true;
-                    flag1 = true;
+                    decided = true;
                 }
             }
             return rtnbolXy;
