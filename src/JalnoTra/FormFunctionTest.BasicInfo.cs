@@ -22,7 +22,7 @@ namespace JalnoTra
             tmpfBritetoMachineCode_SuccIsY = false;
             tmpfBritetoMachineCode_SameIsY = false;
 
-            bool tlocPortIsOpen = false;
+            bool tlocBritetoMachineCode_SuccIsY = false;
             string tlocBritetoMachineCode_Str = "";
             string tlocMsg = "";
             bool tlocIsTobeCaughtFor_ReadPrintBriteto_OfGetBritetoMachineCodeFN = false;
@@ -43,11 +43,11 @@ namespace JalnoTra
                     BRITETO.Printer.GlobalConst.FTN_BritetoMachineCode_ToDoGet__01_IsY))
                 {
                     //获取机器内码
-                    tlocPortIsOpen = BRITETO.Printer.GlobalDevBriteto.GetBritetoMachineCode(
+                    tlocBritetoMachineCode_SuccIsY = BRITETO.Printer.GlobalDevBriteto.GetBritetoMachineCode(
                         ref tlocBritetoMachineCode_Str, printer, null, null,
                         ref tlocMsg,
                         tlocIsTobeCaughtFor_ReadPrintBriteto_OfGetBritetoMachineCodeFN);
-                    if (tlocPortIsOpen)
+                    if (tlocBritetoMachineCode_SuccIsY)
                     {
                         tlocBritetoMachineCode_Str = tlocBritetoMachineCode_Str.Trim();
                         tmpfBritetoMachineCode_Str = tlocBritetoMachineCode_Str;
@@ -59,7 +59,7 @@ namespace JalnoTra
                         if (tlocBritetoMachineCode_Str
                             == BRITETO.Printer.GlobalPrintConst.GetMachineCode1_CModelName_HM_A400()
                             || string.IsNullOrEmpty(tlocBritetoMachineCode_Str)
-                            || !tlocPortIsOpen
+                            || !tlocBritetoMachineCode_SuccIsY
                             )
                         {
                             tmpfResSuccIsY = true;
