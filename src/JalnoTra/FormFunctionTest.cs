@@ -404,13 +404,12 @@ namespace JalnoTra
       }
       else if ((this.Act_Get_lstPrinter_Text_TrimIsN() != "" && (GlobalConst.DFU_YModemCOM.Contains(this.strPrinterName) || GlobalConst.DFU_YModemUSB.Contains(this.strPrinterName))) || GlobalConst.DFU_YModemTCPIP.Contains(this.strPrinterName))
       {
-        Button button = this.btnFWUpdate;
         if (!(tmpfDevPort == "USB" && GlobalConst.DFU_YModemUSB.Contains(this.strPrinterName)) && (!(tmpfDevPort == "COM") || !GlobalConst.DFU_YModemCOM.Contains(this.strPrinterName)) && !(tmpfDevPort == GlobalConstVar.PortTypeB_ETH && GlobalConst.DFU_YModemTCPIP.Contains(this.strPrinterName)))
         {
-          button.Enabled = false;
+          this.btnFWUpdate.Enabled = false;
         }
         else
-          button.Enabled = true;
+          this.btnFWUpdate.Enabled = true;
       }
       else
         this.btnFWUpdate.Enabled = !GlobalConst.NIsbtnDFU.Contains(this.strPrinterName);
@@ -508,16 +507,16 @@ namespace JalnoTra
 
             
 
-            bool tempIsEnabled_btnConfigAllFunctions = false;
+            bool tempIsEnabled_btnAdvancedSettings = false;
             if (btnAdvancedSettings.Enabled)
             {                
-                tempIsEnabled_btnConfigAllFunctions = IsAdvancedSettings_Part2();
+                tempIsEnabled_btnAdvancedSettings = IsAdvancedSettings_Part2();
             }
             else
             {                
-                tempIsEnabled_btnConfigAllFunctions = IsAdvancedSettings_Part3();
+                tempIsEnabled_btnAdvancedSettings = IsAdvancedSettings_Part3();
             }
-            btnAdvancedSettings.Enabled = tempIsEnabled_btnConfigAllFunctions;
+            btnAdvancedSettings.Enabled = tempIsEnabled_btnAdvancedSettings;
 
             if (GlobalConst.FTN_MainFm__btnOfMainFm_PrintConfigInfo_Visible__01_IsY.Contains(strPrinterName))
             {
