@@ -36,7 +36,6 @@ namespace JalnoTra
             if (tmpf_ToSet_iWhichProtocol)
             {
                 int io_type;
-                io_type = tmpf_printer.iWhichProtocol;
 
                 io_type = tmpf_printer.QueryProtocol();
                 tmpf_printer.Set_iWhichProtocol_01_PrinterTest_PrintText(io_type);
@@ -342,15 +341,15 @@ namespace JalnoTra
                         if (bln_decode)
                         {
                             bln_decode = false;
-                            byte[] tmpb256 = new byte[32];
-                            int mLenResp = tmpf_printer.ReadData(ref tmpb256);
+                            byte[] respBuf = new byte[32];
+                            int mLenResp = tmpf_printer.ReadData(ref respBuf);
 
                             if (mLenResp > 0)
                             {
-                                byte[] b256 = new byte[mLenResp];
-                                Array.Copy(tmpb256, 0, b256, 0, b256.Length);
+                                byte[] resp = new byte[mLenResp];
+                                Array.Copy(respBuf, 0, resp, 0, resp.Length);
 
-                                bln_decode = tmp_CmdMiaoBao.Decode_SeltCheck(b256, out io_errMsg);
+                                bln_decode = tmp_CmdMiaoBao.Decode_SeltCheck(resp, out io_errMsg);
                             }
                         }
 
@@ -432,7 +431,7 @@ namespace JalnoTra
                         tmpf_printer.DirectIO(byteConfigData, 0, byteConfigData.Length);
                     }
                     else
-                    if (tmpf_printer.iWhichProtocol == 1)
+                    if (tmpf_printer.iWhichProtocol == BasePrinter.TSPL_PROTOCOL)
                     {
                         byte[] bConfigData = new byte[10] { 0x53, 0x45, 0x4C, 0x46, 0x54, 0x45, 0x53, 0x54, 13, 10 };
                         mPrintConfigInfoType = GlobalConstVar.CV_PrintConfigInfoType_010;
@@ -461,7 +460,7 @@ namespace JalnoTra
 
                         tmpf_printer.DirectIO(byteConfigData, 0, byteConfigData.Length);
                     }
-                    else if (tmpf_printer.iWhichProtocol == 0)
+                    else if (tmpf_printer.iWhichProtocol == BasePrinter.ESC_PROTOCOL)
                     {
                         byte[] bConfigData;
                         if (GlobalConst.ZPL_PrinterList.Contains(tmpf_PrinterName))
@@ -538,12 +537,12 @@ namespace JalnoTra
 
         public static void Action_Do_btnPrintConfigInfo(BasePrinter tmpf_printer)
         {
-            FormPrintTextTest mForm0 = new FormPrintTextTest();
+            FormPrintTextTest frm = new FormPrintTextTest();
 
-            mForm0.SetIsESC(tmpf_printer.iWhichProtocol);
-            mForm0.SetPrinter(tmpf_printer);
-            mForm0.ShowDialog();
-            mForm0.Dispose();
+            frm.SetIsESC(tmpf_printer.iWhichProtocol);
+            frm.SetPrinter(tmpf_printer);
+            frm.ShowDialog();
+            frm.Dispose();
         }
 
         
