@@ -73,10 +73,10 @@ namespace JalnoTra
 
         private void ShowPortPanel()
         {
-            string s = GetCurrentPortType();
-            pnlCom.Visible = s == CPortType_COM;
-            pnlUsb.Visible = s == CPortType_USB;
-            pnlTcp.Visible = s == CPortType_TCPIP;
+            string portType = GetCurrentPortType();
+            pnlCom.Visible = portType == CPortType_COM;
+            pnlUsb.Visible = portType == CPortType_USB;
+            pnlTcp.Visible = portType == CPortType_TCPIP;
         }
 
         // 机型、端口类型或端口设置改变
@@ -118,14 +118,14 @@ namespace JalnoTra
 
         public IPortSettings GetCurrentPortSettings()
         {
-            string s = GetCurrentPortType();
-            if (s == CPortType_TCPIP)
+            string portType = GetCurrentPortType();
+            if (portType == CPortType_TCPIP)
             {
                 int port;
                 int.TryParse(txtTcpPort.Text.Trim(), out port);
                 return new TCPIPPortSettings(txtHost.Text.Trim(), port);
             }
-            if (s == CPortType_USB)
+            if (portType == CPortType_USB)
             {
                 return new USBPortSettings(txtUsbDevice.Text.Trim());
             }
@@ -149,8 +149,8 @@ namespace JalnoTra
                 {
                     return ResourceMine.connectFailure;
                 }
-                string name = GlobalCmnDalnerixVar.ModelName2ModelName(GetCurrentPrinterType());
-                if (!CanCheckConnected || GlobalCmnVar.ContainsBritetoName(name, GlobalConst.FTN_GetConnectTest_DoStyle__01_JustOpenPort))
+                string basName = GlobalCmnDalnerixVar.ModelName2ModelName(GetCurrentPrinterType());
+                if (!CanCheckConnected || GlobalCmnVar.ContainsBritetoName(basName, GlobalConst.FTN_GetConnectTest_DoStyle__01_JustOpenPort))
                 {
                     return ResourceMine.connectSuccess;
                 }
@@ -179,9 +179,9 @@ namespace JalnoTra
         private void btnConnectTest_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            string s = ConnectTest();
+            string result = ConnectTest();
             Cursor = Cursors.Default;
-            MessageBox.Show(s);
+            MessageBox.Show(result);
         }
     }
 }
