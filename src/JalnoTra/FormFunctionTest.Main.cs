@@ -75,21 +75,21 @@ namespace JalnoTra
         // 标题: 程序名, 工厂/品检版本, 及 (is_IsChange_DevPort_Action 时) 当前机型与端口
         private void SetFormFunctionTestText(bool is_IsChange_DevPort_Action)
         {
-            string s = M_Text_OfOld;
+            string title = M_Text_OfOld;
             if (GlobalConst.IsFactory)
             {
-                s += M_Res.GetString("Info_Factory");
+                title += M_Res.GetString("Info_Factory");
             }
             else if (GlobalConst.IsDQA)
             {
-                s += M_Res.GetString("Info_DQA");
+                title += M_Res.GetString("Info_DQA");
             }
             string model = Act_Get_lstPrinter_Text_TrimIsY();
             if (is_IsChange_DevPort_Action && model != "")
             {
-                s += " - " + model + " (" + Act_LtT_GetBritetoPortType(model, false) + ")";
+                title += " - " + model + " (" + Act_LtT_GetBritetoPortType(model, false) + ")";
             }
-            this.Text = s;
+            this.Text = title;
         }
 
         private void Act_SetIsFactory()
@@ -173,8 +173,8 @@ namespace JalnoTra
         // 高级(硬件)设置的第一部分: 工厂版本都可以, 否则只有 FTN_IsbtnHardwareInfo_NotFactory 的机型
         private bool IsAdvancedSettings()
         {
-            string s = "";
-            return GlobalConst.IsFactory || GlobalDalnerixFuncFTN.GetFTNIsByModelName(this.strPrinterName.Trim(','), GlobalConstVar.CFTNNo_IsbtnHardwareInfo_NotFactory, ref s);
+            string ftnVal = "";
+            return GlobalConst.IsFactory || GlobalDalnerixFuncFTN.GetFTNIsByModelName(this.strPrinterName.Trim(','), GlobalConstVar.CFTNNo_IsbtnHardwareInfo_NotFactory, ref ftnVal);
         }
 
         // 第一次提交之后加的按钮的规则

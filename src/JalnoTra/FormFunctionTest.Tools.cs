@@ -91,13 +91,13 @@ namespace JalnoTra
         // 机型 (显示名) 用哪种方式下载固件: 返回 BasePrinter 的方法名
         public static string Act_GetFwUpdateMethod(string tmpfModelName)
         {
-            string s = "";
+            string ftnVal = "";
             string basName = GlobalCmnDalnerixVar.ModelName2ModelName(tmpfModelName);
             if (GlobalCmnVar.ContainsBritetoName(basName, GlobalConst.FTN_rtxt_Fw__01_Bin_WithDoEnterOtaInHead_WithDoOtaInPacket))
             {
                 return CFwUpdate_DFUUpdataByESC;
             }
-            if (GlobalDalnerixFuncFTN.GetFTNIsByModelName(basName, GlobalConstVar.CFTNNo_DFU_Type1_DfuFile, ref s))
+            if (GlobalDalnerixFuncFTN.GetFTNIsByModelName(basName, GlobalConstVar.CFTNNo_DFU_Type1_DfuFile, ref ftnVal))
             {
                 return CFwUpdate_DFUUpdata;
             }

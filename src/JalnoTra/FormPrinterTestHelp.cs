@@ -12,18 +12,18 @@ namespace JalnoTra
 
             InitializeComponent();
 
-            string s0_helpfile;
+            string helpFile;
 
             if (culName == "zh-CN")
             {
-                s0_helpfile = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "HelpTestChinese.mht";
+                helpFile = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "HelpTestChinese.mht";
             }
             else
             {
-                s0_helpfile = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "HelpTestEnglish.mht";
+                helpFile = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "HelpTestEnglish.mht";
             }
 
-            webBrowser1.Navigate(s0_helpfile);
+            webBrowser1.Navigate(helpFile);
         }
     }
 }
