@@ -43,7 +43,7 @@ namespace JalnoTra
 
         private void btnOfMainFm_PrintText_Click(object sender, EventArgs e)
         {
-            Act_DoTool(() => FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintConfigInfo(this.printer));
+            Act_DoTool(() => FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintText(this.printer));
         }
 
         private void btnOfMainFm_PrintConfigInfo_Click(object sender, EventArgs e)

@@ -535,7 +535,7 @@ namespace JalnoTra
 
 
 
-        public static void Action_Do_btnPrintConfigInfo(BasePrinter tmpf_printer)
+        public static void Action_Do_btnPrintText(BasePrinter tmpf_printer)
         {
             FormPrintTextTest frm = new FormPrintTextTest();
 

@@ -194,7 +194,7 @@ namespace PrinterUtility.Tests
             using (var s = new StandInProcess())
             using (var mb = new MessageBoxCloser())
             {
-                FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintConfigInfo(s.Printer());
+                FormPrinterTest_OrSubFormMainA.Action_Do_btnPrintText(s.Printer());
                 Assert.Contains(MyResources.btnStart, mb.All);
             }
         }
