@@ -16,7 +16,7 @@ namespace BRITETO.EntLib.Ports
         public byte[] BytesReceived { get; private set; }
     }
 
-    // 端口对象 (PortUtility.CreatePortObjectFromPortSettins 造的)
+    // 端口对象 (PortUtility.CreatePortObjectFromPortSettings 造的)
     public interface IPort
     {
         bool IsOpen { get; }

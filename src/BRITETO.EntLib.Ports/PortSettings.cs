@@ -58,7 +58,7 @@ namespace BRITETO.EntLib.Ports
 
     public class PortUtility
     {
-        public static IPort CreatePortObjectFromPortSettins(IPortSettings settings)
+        public static IPort CreatePortObjectFromPortSettings(IPortSettings settings)
         {
             if (settings is COMPortSettings)
             {

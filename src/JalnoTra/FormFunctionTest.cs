@@ -21,7 +21,7 @@ namespace JalnoTra
         private void SetCurrentPort()
         {
           IPortSettings portSettings = this.ucPrinterListWithConfigure1.GetCurrentPortSettings();
-          this.currentPort = PortUtility.CreatePortObjectFromPortSettins(portSettings);
+          this.currentPort = PortUtility.CreatePortObjectFromPortSettings(portSettings);
           this.dataReceived = null;
           this.currentPort.Error += new EventHandler(this.port_ErrorReceived);
           this.portChanged = false;

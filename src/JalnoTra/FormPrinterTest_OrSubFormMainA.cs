@@ -265,7 +265,7 @@ namespace JalnoTra
 
                     if (tp_bool)
                     {
-                        tmpf_P_GDS.DoActive(PrinterGDS.DO_configguration_page);
+                        tmpf_P_GDS.DoActive(PrinterGDS.DO_configuration_page);
                         mPrintConfigInfoType = GlobalConstVar.CV_PrintConfigInfoType_003;
 
                         IsbtnPrintConfigInfo = true;
@@ -316,12 +316,12 @@ namespace JalnoTra
                 {
                     if (GlobalConst.SelfTest_T300PRO.Contains(tmpf_PrinterName))
                     {
-                        tmpf_P_GDS.DoActive(PrinterGDS.DO_configguration_page);
+                        tmpf_P_GDS.DoActive(PrinterGDS.DO_configuration_page);
                         mPrintConfigInfoType = GlobalConstVar.CV_PrintConfigInfoType_005;
                     }
                     else if (tmpf_IsGDS)
                     {
-                        tmpf_P_GDS.DoActive(PrinterGDS.DO_configguration_page);
+                        tmpf_P_GDS.DoActive(PrinterGDS.DO_configuration_page);
                         mPrintConfigInfoType = GlobalConstVar.CV_PrintConfigInfoType_006;
                     }
                     else if (GlobalConst.ZPL_PrinterList.Contains(tmpf_PrinterName))
@@ -335,7 +335,7 @@ namespace JalnoTra
                     else if (GlobalConst.SelfTest_MiaoBao.Contains(tmpf_PrinterName))
                     {
                         Command_MiaoBao tmp_CmdMiaoBao = new Command_MiaoBao();
-                        byte[] outCMD = tmp_CmdMiaoBao.Create_SeltCheck();
+                        byte[] outCMD = tmp_CmdMiaoBao.Create_SelfCheck();
                         bool bln_decode = tmpf_printer.WriteData(outCMD, outCMD.Length);
 
                         if (bln_decode)
@@ -349,7 +349,7 @@ namespace JalnoTra
                                 byte[] resp = new byte[mLenResp];
                                 Array.Copy(respBuf, 0, resp, 0, resp.Length);
 
-                                bln_decode = tmp_CmdMiaoBao.Decode_SeltCheck(resp, out io_errMsg);
+                                bln_decode = tmp_CmdMiaoBao.Decode_SelfCheck(resp, out io_errMsg);
                             }
                         }
 

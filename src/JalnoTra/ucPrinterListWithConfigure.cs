@@ -143,7 +143,7 @@ namespace JalnoTra
             IPort port = null;
             try
             {
-                port = PortUtility.CreatePortObjectFromPortSettins(GetCurrentPortSettings());
+                port = PortUtility.CreatePortObjectFromPortSettings(GetCurrentPortSettings());
                 port.OpenPort();
                 if (!port.IsOpen)
                 {

@@ -15,7 +15,7 @@ namespace BRITETO.Printer
 		public const string PARA_rfid_version = "rfid_version";
 		public const string PARA_rfid_wr = "rfid_wr";
 		public const string PARA_unlock_para = "unlock_para";
-		public const string DO_configguration_page = "configguration_page";
+		public const string DO_configuration_page = "configguration_page";
 		public const string DO_reset_printer = "reset_printer";
 		public const string DO_rfid_calibrate = "rfid_calibrate";
 		public const string DO_rfid_print = "rfid_print";

@@ -92,7 +92,7 @@ namespace BRITETO.Printer
 		{
 			ClosePort();
 			portSettings = settings;
-			currentPort = (BasePort)PortUtility.CreatePortObjectFromPortSettins(settings);
+			currentPort = (BasePort)PortUtility.CreatePortObjectFromPortSettings(settings);
 			currentPort.ReadTimeout = readTimeout;
 		}
 
