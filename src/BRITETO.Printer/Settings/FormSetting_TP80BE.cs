@@ -1011,53 +1011,53 @@ namespace BRITETO.Printer.Settings
 
                 //
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FormConfigurationPrinting_AD_POS80K)) {
-                    Byte[] buffer = new Byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 112, 97, 112, 101, 114, 95, 97, 100, 34, 13, 10 };
-                    this.printer.WriteData(buffer, buffer.Length);
+                    Byte[] adValueCmd = new Byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 112, 97, 112, 101, 114, 95, 97, 100, 34, 13, 10 };
+                    this.printer.WriteData(adValueCmd, adValueCmd.Length);
                     System.Threading.Thread.Sleep(30);
-                    Byte[] by1 = new Byte[4];
-                    this.printer.ReadData(ref by1);
-                    txtAdValue.Text = System.Text.Encoding.Default.GetString(by1);
+                    Byte[] adValueReply = new Byte[4];
+                    this.printer.ReadData(ref adValueReply);
+                    txtAdValue.Text = System.Text.Encoding.Default.GetString(adValueReply);
                     txtSupport_AdValue.Text = "";
-                    Byte[] buf1 = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 107, 101, 121, 13, 10, 1, 229, 0, 4 };
-                    this.printer.WriteData(buf1, buf1.Length);
+                    Byte[] adThresholdCmd = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 107, 101, 121, 13, 10, 1, 229, 0, 4 };
+                    this.printer.WriteData(adThresholdCmd, adThresholdCmd.Length);
                     System.Threading.Thread.Sleep(30);
-                    Byte[] by2 = new Byte[4];
-                    this.printer.ReadData(ref by2);
-                    txtAdThreshold.Text = System.BitConverter.ToInt32(by2, 0).ToString();
+                    Byte[] adThresholdReply = new Byte[4];
+                    this.printer.ReadData(ref adThresholdReply);
+                    txtAdThreshold.Text = System.BitConverter.ToInt32(adThresholdReply, 0).ToString();
                     txtSupport_AdThreshold.Text = "";
                 }
 
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FormConfigurationPrinting_AD_TP80BL)) {
-                    Byte[] buffer = new Byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 112, 97, 112, 101, 114, 34, 13, 10 };
-                    this.printer.WriteData(buffer, buffer.Length);
+                    Byte[] adValueCmd = new Byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 112, 97, 112, 101, 114, 34, 13, 10 };
+                    this.printer.WriteData(adValueCmd, adValueCmd.Length);
                     System.Threading.Thread.Sleep(30);
-                    Byte[] by1 = new Byte[4];
-                    this.printer.ReadData(ref by1);
-                    txtAdValue.Text = System.BitConverter.ToInt32(by1, 0).ToString();
+                    Byte[] adValueReply = new Byte[4];
+                    this.printer.ReadData(ref adValueReply);
+                    txtAdValue.Text = System.BitConverter.ToInt32(adValueReply, 0).ToString();
                     txtSupport_AdValue.Text = "";
-                    Byte[] buf1 = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 107, 101, 121, 13, 10, 1, 226, 0, 4 };
-                    this.printer.WriteData(buf1, buf1.Length);
+                    Byte[] adThresholdCmd = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 107, 101, 121, 13, 10, 1, 226, 0, 4 };
+                    this.printer.WriteData(adThresholdCmd, adThresholdCmd.Length);
                     System.Threading.Thread.Sleep(30);
-                    Byte[] by2 = new Byte[4];
-                    this.printer.ReadData(ref by2);
-                    txtAdThreshold.Text = System.BitConverter.ToInt32(by2, 0).ToString();
+                    Byte[] adThresholdReply = new Byte[4];
+                    this.printer.ReadData(ref adThresholdReply);
+                    txtAdThreshold.Text = System.BitConverter.ToInt32(adThresholdReply, 0).ToString();
                     txtSupport_AdThreshold.Text = "";
                 }
 
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FormConfigurationPrinting_AD_TP806L)) {
-                    Byte[] buffer = new Byte[2] { 18, 35 };
-            this.printer.WriteData(buffer, buffer.Length);
+                    Byte[] adValueCmd = new Byte[2] { 18, 35 };
+            this.printer.WriteData(adValueCmd, adValueCmd.Length);
             System.Threading.Thread.Sleep(30);
-                    Byte[] by1 = new Byte[2];
-                    this.printer.ReadData(ref by1);
-            txtAdValue.Text = (by1[0] * 256 + by1[1]).ToString();
+                    Byte[] adValueReply = new Byte[2];
+                    this.printer.ReadData(ref adValueReply);
+            txtAdValue.Text = (adValueReply[0] * 256 + adValueReply[1]).ToString();
                     txtSupport_AdValue.Text = "";
-                    Byte[] buf1 = new Byte[3] { 29, 73, 75 };
-                    this.printer.WriteData(buf1, buf1.Length);
+                    Byte[] adThresholdCmd = new Byte[3] { 29, 73, 75 };
+                    this.printer.WriteData(adThresholdCmd, adThresholdCmd.Length);
             System.Threading.Thread.Sleep(30);
-                    Byte[] by2 = new Byte[2];
-                    this.printer.ReadData(ref by2);
-            txtAdThreshold.Text = (by2[0] * 256 + by2[1]).ToString();
+                    Byte[] adThresholdReply = new Byte[2];
+                    this.printer.ReadData(ref adThresholdReply);
+            txtAdThreshold.Text = (adThresholdReply[0] * 256 + adThresholdReply[1]).ToString();
                     txtSupport_AdThreshold.Text = "";
                 }
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FormConfigurationPrinting_AD_TP806L)) {
@@ -1991,55 +1991,55 @@ namespace BRITETO.Printer.Settings
                 }
             if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FormConfigurationPrinting_AD_POS80K))
             {
-                Byte[] buffer = new Byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 112, 97, 112, 101, 114, 95, 97, 100, 34, 13, 10 };
-                this.printer.WriteData(buffer, buffer.Length);
+                Byte[] adValueCmd = new Byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 112, 97, 112, 101, 114, 95, 97, 100, 34, 13, 10 };
+                this.printer.WriteData(adValueCmd, adValueCmd.Length);
                 System.Threading.Thread.Sleep(30);
-                Byte[] by1 = new Byte[4];
-                this.printer.ReadData(ref by1);
-                txtAdValue.Text = System.Text.Encoding.Default.GetString(by1);
+                Byte[] adValueReply = new Byte[4];
+                this.printer.ReadData(ref adValueReply);
+                txtAdValue.Text = System.Text.Encoding.Default.GetString(adValueReply);
                 txtSupport_AdValue.Text = "";
-                Byte[] buf1 = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 107, 101, 121, 13, 10, 1, 229, 0, 4 };
-                this.printer.WriteData(buf1, buf1.Length);
+                Byte[] adThresholdCmd = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 107, 101, 121, 13, 10, 1, 229, 0, 4 };
+                this.printer.WriteData(adThresholdCmd, adThresholdCmd.Length);
                 System.Threading.Thread.Sleep(30);
-                Byte[] by2 = new Byte[4];
-                this.printer.ReadData(ref by2);
-                txtAdThreshold.Text = System.BitConverter.ToInt32(by2, 0).ToString();
+                Byte[] adThresholdReply = new Byte[4];
+                this.printer.ReadData(ref adThresholdReply);
+                txtAdThreshold.Text = System.BitConverter.ToInt32(adThresholdReply, 0).ToString();
                 txtSupport_AdThreshold.Text = "";
             }
 
             if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FormConfigurationPrinting_AD_TP80BL))
             {
-                Byte[] buffer = new Byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 112, 97, 112, 101, 114, 34, 13, 10 };
-                this.printer.WriteData(buffer, buffer.Length);
+                Byte[] adValueCmd = new Byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 112, 97, 112, 101, 114, 34, 13, 10 };
+                this.printer.WriteData(adValueCmd, adValueCmd.Length);
                 System.Threading.Thread.Sleep(30);
-                Byte[] by1 = new Byte[4];
-                this.printer.ReadData(ref by1);
-                txtAdValue.Text = System.BitConverter.ToInt32(by1, 0).ToString();
+                Byte[] adValueReply = new Byte[4];
+                this.printer.ReadData(ref adValueReply);
+                txtAdValue.Text = System.BitConverter.ToInt32(adValueReply, 0).ToString();
                 txtSupport_AdValue.Text = "";
-                Byte[] buf1 = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 107, 101, 121, 13, 10, 1, 226, 0, 4 };
-                this.printer.WriteData(buf1, buf1.Length);
+                Byte[] adThresholdCmd = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 107, 101, 121, 13, 10, 1, 226, 0, 4 };
+                this.printer.WriteData(adThresholdCmd, adThresholdCmd.Length);
                 System.Threading.Thread.Sleep(30);
-                Byte[] by2 = new Byte[4];
-                this.printer.ReadData(ref by2);
-                txtAdThreshold.Text = System.BitConverter.ToInt32(by2, 0).ToString();
+                Byte[] adThresholdReply = new Byte[4];
+                this.printer.ReadData(ref adThresholdReply);
+                txtAdThreshold.Text = System.BitConverter.ToInt32(adThresholdReply, 0).ToString();
                 txtSupport_AdThreshold.Text = "";
             }
 
             if (GlobalConst.FormConfigurationPrinting_AD_TP806L.Contains("," + printer.ModelName + ","))
             {
-                Byte[] buffer = new Byte[2] { 18, 35 };
-                this.printer.WriteData(buffer, buffer.Length);
+                Byte[] adValueCmd = new Byte[2] { 18, 35 };
+                this.printer.WriteData(adValueCmd, adValueCmd.Length);
                 System.Threading.Thread.Sleep(30);
-                Byte[] by1 = new Byte[2];
-                this.printer.ReadData(ref by1);
-                txtAdValue.Text = (by1[0] * 256 + by1[1]).ToString();
+                Byte[] adValueReply = new Byte[2];
+                this.printer.ReadData(ref adValueReply);
+                txtAdValue.Text = (adValueReply[0] * 256 + adValueReply[1]).ToString();
                 txtSupport_AdValue.Text = "";
-                Byte[] buf1 = new Byte[3] { 29, 73, 75 };
-                this.printer.WriteData(buf1, buf1.Length);
+                Byte[] adThresholdCmd = new Byte[3] { 29, 73, 75 };
+                this.printer.WriteData(adThresholdCmd, adThresholdCmd.Length);
                 System.Threading.Thread.Sleep(30);
-                Byte[] by2 = new Byte[2];
-                this.printer.ReadData(ref by2);
-                txtAdThreshold.Text = (by2[0] * 256 + by2[1]).ToString();
+                Byte[] adThresholdReply = new Byte[2];
+                this.printer.ReadData(ref adThresholdReply);
+                txtAdThreshold.Text = (adThresholdReply[0] * 256 + adThresholdReply[1]).ToString();
                 txtSupport_AdThreshold.Text = "";
             }
 
