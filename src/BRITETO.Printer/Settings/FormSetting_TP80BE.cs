@@ -1176,14 +1176,14 @@ namespace BRITETO.Printer.Settings
                 Regex re = new Regex(@"^\d+$");
                 if (re.IsMatch(txtAdThreshold.Text))
                 {
-                    int a = Convert.ToInt32(txtAdThreshold.Text);
-                    Byte[] buffer1 = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 107, 101, 121, 13, 10, 1, 229, 0, 4 };
+                    int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
+                    Byte[] adThresholdCmd = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 107, 101, 121, 13, 10, 1, 229, 0, 4 };
 
-                    byte[] targets = intToByte(a);
-                    Byte[] buffer2 = new Byte[buffer1.Length + targets.Length];
-                    buffer1.CopyTo(buffer2, 0);
-                    targets.CopyTo(buffer2, buffer1.Length);
-                    this.printer.WriteData(buffer2, buffer2.Length);
+                    byte[] adThresholdBytes = intToByte(adThreshold);
+                    Byte[] packet = new Byte[adThresholdCmd.Length + adThresholdBytes.Length];
+                    adThresholdCmd.CopyTo(packet, 0);
+                    adThresholdBytes.CopyTo(packet, adThresholdCmd.Length);
+                    this.printer.WriteData(packet, packet.Length);
                     P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
                 }
                 else
@@ -1198,14 +1198,14 @@ namespace BRITETO.Printer.Settings
                 Regex re = new Regex(@"^\d+$");
                 if (re.IsMatch(txtAdThreshold.Text))
                 {
-                    int a = Convert.ToInt32(txtAdThreshold.Text);
-                    Byte[] buffer1 = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 107, 101, 121, 13, 10, 1, 226, 0, 4 };
+                    int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
+                    Byte[] adThresholdCmd = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 107, 101, 121, 13, 10, 1, 226, 0, 4 };
 
-                    byte[] targets = intToByte(a);
-                    Byte[] buffer2 = new Byte[buffer1.Length + targets.Length];
-                    buffer1.CopyTo(buffer2, 0);
-                    targets.CopyTo(buffer2, buffer1.Length);
-                    this.printer.WriteData(buffer2, buffer2.Length);
+                    byte[] adThresholdBytes = intToByte(adThreshold);
+                    Byte[] packet = new Byte[adThresholdCmd.Length + adThresholdBytes.Length];
+                    adThresholdCmd.CopyTo(packet, 0);
+                    adThresholdBytes.CopyTo(packet, adThresholdCmd.Length);
+                    this.printer.WriteData(packet, packet.Length);
                     P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
                 }
                 else
@@ -1219,15 +1219,15 @@ namespace BRITETO.Printer.Settings
                 Regex re = new Regex(@"^\d+$");
                 if (re.IsMatch(txtAdThreshold.Text))
                 {
-                    int a = Convert.ToInt32(txtAdThreshold.Text);
-                    Byte[] buffer1 = new Byte[3] { 29, 73, 76 };
+                    int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
+                    Byte[] adThresholdCmd = new Byte[3] { 29, 73, 76 };
 
-                    Byte[] buffer = Int2Byte(a);
-                    Byte[] buffer2 = new Byte[buffer1.Length + buffer.Length];
+                    Byte[] adThresholdBytes = Int2Byte(adThreshold);
+                    Byte[] packet = new Byte[adThresholdCmd.Length + adThresholdBytes.Length];
 
-                    buffer1.CopyTo(buffer2, 0);
-                    buffer.CopyTo(buffer2, buffer1.Length);
-                    this.printer.WriteData(buffer2, buffer2.Length);
+                    adThresholdCmd.CopyTo(packet, 0);
+                    adThresholdBytes.CopyTo(packet, adThresholdCmd.Length);
+                    this.printer.WriteData(packet, packet.Length);
                     P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
                 }
                 else
@@ -2100,13 +2100,13 @@ namespace BRITETO.Printer.Settings
                 Regex re = new Regex(@"^\d+$");
                 if (re.IsMatch(txtAdThreshold.Text))
                 {
-                    int a = Convert.ToInt32(txtAdThreshold.Text);
-                    Byte[] buffer1 = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 107, 101, 121, 13, 10, 1, 229, 0, 4 };
-                    byte[] targets = intToByte(a);
-                    Byte[] buffer2 = new Byte[buffer1.Length + targets.Length];
-                    buffer1.CopyTo(buffer2, 0);
-                    targets.CopyTo(buffer2, buffer1.Length);
-                    this.printer.WriteData(buffer2, buffer2.Length);
+                    int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
+                    Byte[] adThresholdCmd = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 107, 101, 121, 13, 10, 1, 229, 0, 4 };
+                    byte[] adThresholdBytes = intToByte(adThreshold);
+                    Byte[] packet = new Byte[adThresholdCmd.Length + adThresholdBytes.Length];
+                    adThresholdCmd.CopyTo(packet, 0);
+                    adThresholdBytes.CopyTo(packet, adThresholdCmd.Length);
+                    this.printer.WriteData(packet, packet.Length);
                     P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
                 }
                 else
@@ -2121,14 +2121,14 @@ namespace BRITETO.Printer.Settings
                 Regex re = new Regex(@"^\d+$");
                 if (re.IsMatch(txtAdThreshold.Text))
                 {
-                    int a = Convert.ToInt32(txtAdThreshold.Text);
-                    Byte[] buffer1 = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 107, 101, 121, 13, 10, 1, 226, 0, 4 };
+                    int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
+                    Byte[] adThresholdCmd = new Byte[19] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 107, 101, 121, 13, 10, 1, 226, 0, 4 };
 
-                    byte[] targets = intToByte(a);
-                    Byte[] buffer2 = new Byte[buffer1.Length + targets.Length];
-                    buffer1.CopyTo(buffer2, 0);
-                    targets.CopyTo(buffer2, buffer1.Length);
-                    this.printer.WriteData(buffer2, buffer2.Length);
+                    byte[] adThresholdBytes = intToByte(adThreshold);
+                    Byte[] packet = new Byte[adThresholdCmd.Length + adThresholdBytes.Length];
+                    adThresholdCmd.CopyTo(packet, 0);
+                    adThresholdBytes.CopyTo(packet, adThresholdCmd.Length);
+                    this.printer.WriteData(packet, packet.Length);
                     P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
                 }
                 else
@@ -2142,15 +2142,15 @@ namespace BRITETO.Printer.Settings
                 Regex re = new Regex(@"^\d+$");
                 if (re.IsMatch(txtAdThreshold.Text))
                 {
-                    int a = Convert.ToInt32(txtAdThreshold.Text);
-                    Byte[] buffer1 = new Byte[3] { 29, 73, 76 };
+                    int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
+                    Byte[] adThresholdCmd = new Byte[3] { 29, 73, 76 };
 
-                    Byte[] buffer = Int2Byte(a);
-                    Byte[] buffer2 = new Byte[buffer1.Length + buffer.Length];
+                    Byte[] adThresholdBytes = Int2Byte(adThreshold);
+                    Byte[] packet = new Byte[adThresholdCmd.Length + adThresholdBytes.Length];
 
-                    buffer1.CopyTo(buffer2, 0);
-                    buffer.CopyTo(buffer2, buffer1.Length);
-                    this.printer.WriteData(buffer2, buffer2.Length);
+                    adThresholdCmd.CopyTo(packet, 0);
+                    adThresholdBytes.CopyTo(packet, adThresholdCmd.Length);
+                    this.printer.WriteData(packet, packet.Length);
                     P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
                 }
                 else
