@@ -816,11 +816,11 @@ namespace BRITETO.Printer.Settings
                 Int32 iValue = 0;
                 Int16 shValue = 0;
                 Byte bValue = 0;
-                Byte[] bv = new Byte[4];
-                Byte[] bs = new Byte[4];
-                Byte[] bh = new Byte[4];
-                Byte[] bt = new Byte[4];
-                Byte[] br = new Byte[4];
+                Byte[] inBuzzerBytes = new Byte[4];
+                Byte[] buzzerCInBuzzerBytes = new Byte[4];
+                Byte[] buzzerBBytes = new Byte[4];
+                Byte[] buzzerCOutBuzzerBytes = new Byte[4];
+                Byte[] outBuzzerBytes = new Byte[4];
                 //
                 cmdKey.GetVal(M_ParaArea, Command_Key.PARA_arabic_print_mode, ref bValue);
                 this.comboBox2.SelectedIndex = bValue;
@@ -935,44 +935,44 @@ namespace BRITETO.Printer.Settings
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__02_IsN)) {
                     //不处理
                 } else {
-                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, ref bv, (Byte)bv.Length);
-                    this.chkBuzzerInBuzzerState.Checked = (bv[0] == 1);
-                    this.txtBuzzerInBuzzerBeepTimes.Text = bv[1].ToString();
-                    this.txtBuzzerInBuzzerBeepingTime.Text = bv[2].ToString();
-                    this.txtBuzzerInBuzzerTimeForStopBeeping.Text = bv[3].ToString();
+                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, ref inBuzzerBytes, (Byte)inBuzzerBytes.Length);
+                    this.chkBuzzerInBuzzerState.Checked = (inBuzzerBytes[0] == 1);
+                    this.txtBuzzerInBuzzerBeepTimes.Text = inBuzzerBytes[1].ToString();
+                    this.txtBuzzerInBuzzerBeepingTime.Text = inBuzzerBytes[2].ToString();
+                    this.txtBuzzerInBuzzerTimeForStopBeeping.Text = inBuzzerBytes[3].ToString();
                 }
 
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_BuzzerB_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY)) {
-            cmdKey.GetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, ref bh, (Byte)bh.Length);
-                    this.BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked = bh[0] == 1;
-                    sValueRef = bh[1].ToString();
+            cmdKey.GetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, ref buzzerBBytes, (Byte)buzzerBBytes.Length);
+                    this.BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked = buzzerBBytes[0] == 1;
+                    sValueRef = buzzerBBytes[1].ToString();
             sTmpGetVal = GlobalCmnDalnerixVar.DictValue2Caption(sValueRef, M_DictBuzzerType, ref iTestCnt);
                     if (iTestCnt == 1)
                     {
                         GlobalCmnDalnerixVar.SetComboBoxItemByText(this.BuzzerB_cmbBuzzerType, sTmpGetVal);
                     }
-                    this.BuzzerB_txtBeepingTime.Text = (bh[2] + bh[3] * 256).ToString();
+                    this.BuzzerB_txtBeepingTime.Text = (buzzerBBytes[2] + buzzerBBytes[3] * 256).ToString();
                 }
 
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY)) {
-                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, ref bs, (Byte)bs.Length);
-                    this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text = bs[1].ToString();
-                    this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text = bs[2].ToString();
-                    this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text = bs[3].ToString();
+                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, ref buzzerCInBuzzerBytes, (Byte)buzzerCInBuzzerBytes.Length);
+                    this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text = buzzerCInBuzzerBytes[1].ToString();
+                    this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text = buzzerCInBuzzerBytes[2].ToString();
+                    this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text = buzzerCInBuzzerBytes[3].ToString();
                     //
-                    this.Act_DevDataToShow_01(bs);
+                    this.Act_DevDataToShow_01(buzzerCInBuzzerBytes);
                 }
 
 
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_Buzzer_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY)) {
-                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_BuzzerOutBuzzerState, ref br, (Byte)br.Length);
-                    this.chkBuzzerOutBuzzerState.Checked = (br[0] == 1);
-                    this.txtBuzzerOutBuzzerBeepTimes.Text = br[1].ToString();
+                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_BuzzerOutBuzzerState, ref outBuzzerBytes, (Byte)outBuzzerBytes.Length);
+                    this.chkBuzzerOutBuzzerState.Checked = (outBuzzerBytes[0] == 1);
+                    this.txtBuzzerOutBuzzerBeepTimes.Text = outBuzzerBytes[1].ToString();
                 }
 
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_BuzzerC_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY)) {
-            cmdKey.GetVal(M_ParaArea, Command_Key.PARA_BuzzerOutBuzzerState, ref bt, (Byte)bt.Length);
-                    BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text = (bt[2] + bt[3] * 256).ToString();
+            cmdKey.GetVal(M_ParaArea, Command_Key.PARA_BuzzerOutBuzzerState, ref buzzerCOutBuzzerBytes, (Byte)buzzerCOutBuzzerBytes.Length);
+                    BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text = (buzzerCOutBuzzerBytes[2] + buzzerCOutBuzzerBytes[3] * 256).ToString();
                 }
 
                 cmdKey.GetVal(M_ParaArea, Command_Key.PARA_dpi, ref bValue);
@@ -1130,11 +1130,11 @@ namespace BRITETO.Printer.Settings
         private void btnOK_Click(object sender, EventArgs e)
         {
             String sTip = "";
-            Byte[] bv = new Byte[4];
-            Byte[] bs = new Byte[4];
-            Byte[] bh = new Byte[4];
-            Byte[] bt = new Byte[4];
-            Int16 ax = 0;
+            Byte[] inBuzzerBytes = new Byte[4];
+            Byte[] buzzerCInBuzzerBytes = new Byte[4];
+            Byte[] buzzerBBytes = new Byte[4];
+            Byte[] outBuzzerBytes = new Byte[4];
+            Int16 beepingTime = 0;
 
             //
             Boolean bl_DevReadSetKeyRes = false;
@@ -1422,11 +1422,11 @@ namespace BRITETO.Printer.Settings
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__02_IsN)) {
                     //不处理
                 } else {
-                    bv[0] = (Byte)(this.chkBuzzerInBuzzerState.Checked ? 1 : 0);
-                    bv[1] = Byte.Parse(this.txtBuzzerInBuzzerBeepTimes.Text);
-                    bv[2] = Byte.Parse(this.txtBuzzerInBuzzerBeepingTime.Text);
-                    bv[3] = Byte.Parse(this.txtBuzzerInBuzzerTimeForStopBeeping.Text);
-                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, bv);
+                    inBuzzerBytes[0] = (Byte)(this.chkBuzzerInBuzzerState.Checked ? 1 : 0);
+                    inBuzzerBytes[1] = Byte.Parse(this.txtBuzzerInBuzzerBeepTimes.Text);
+                    inBuzzerBytes[2] = Byte.Parse(this.txtBuzzerInBuzzerBeepingTime.Text);
+                    inBuzzerBytes[3] = Byte.Parse(this.txtBuzzerInBuzzerTimeForStopBeeping.Text);
+                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, inBuzzerBytes);
                     if (bl_IsToDevReadSetKeyRes)
                     {
                         bl_DevReadSetKeyRes = this.cmdKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, true, ref iSKRState);
@@ -1435,11 +1435,11 @@ namespace BRITETO.Printer.Settings
 
                 //
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_BuzzerB_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY)) {
-                    bh = new Byte[4] { 0, 0, 0, 0 };
+                    buzzerBBytes = new Byte[4] { 0, 0, 0, 0 };
                     int iBuzzerType;
-                    ax = 1;
+                    beepingTime = 1;
                     //
-                    bh[0] = (Byte)(this.BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked ? 1 : 0);
+                    buzzerBBytes[0] = (Byte)(this.BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked ? 1 : 0);
                     sValueRef = this.BuzzerB_cmbBuzzerType.Text;
                     //
                     sValueRef = GlobalCmnDalnerixVar.DictCaption2Value(BuzzerB_cmbBuzzerType.Text, this.M_DictBuzzerType, ref iTestCnt);
@@ -1451,13 +1451,13 @@ namespace BRITETO.Printer.Settings
                     {
                         iBuzzerType = 0;
                     }
-                    bh[1] = Byte.Parse(iBuzzerType.ToString());
+                    buzzerBBytes[1] = Byte.Parse(iBuzzerType.ToString());
                     //
-                    ax = Int16.Parse(this.BuzzerB_txtBeepingTime.Text);
-                    bh[2] = (byte)(ax & 0xFF);
-                    bh[3] = (byte)((ax & 0xFF00) >> 8); 
+                    beepingTime = Int16.Parse(this.BuzzerB_txtBeepingTime.Text);
+                    buzzerBBytes[2] = (byte)(beepingTime & 0xFF);
+                    buzzerBBytes[3] = (byte)((beepingTime & 0xFF00) >> 8); 
                     //
-                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, bh);
+                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, buzzerBBytes);
                     if (bl_IsToDevReadSetKeyRes)
                     {
                         bl_DevReadSetKeyRes = this.cmdKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, true, ref iSKRState);
@@ -1466,11 +1466,11 @@ namespace BRITETO.Printer.Settings
 
                 //
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY)) {
-                    this.Act_ShowToDevData_01(ref bs);
-                    bs[1] = Byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text);
-                    bs[2] = Byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text);
-                    bs[3] = Byte.Parse(this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text);
-                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, bs);
+                    this.Act_ShowToDevData_01(ref buzzerCInBuzzerBytes);
+                    buzzerCInBuzzerBytes[1] = Byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text);
+                    buzzerCInBuzzerBytes[2] = Byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text);
+                    buzzerCInBuzzerBytes[3] = Byte.Parse(this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text);
+                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, buzzerCInBuzzerBytes);
                     if (bl_IsToDevReadSetKeyRes)
                     {
                         bl_DevReadSetKeyRes = this.cmdKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, true, ref iSKRState);
@@ -1479,9 +1479,9 @@ namespace BRITETO.Printer.Settings
 
                 //
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_Buzzer_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY)) {
-                    bt[0] = (Byte)(this.chkBuzzerOutBuzzerState.Checked ? 1 : 0);
-                    bt[1] = Byte.Parse(this.txtBuzzerOutBuzzerBeepTimes.Text);
-                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_BuzzerOutBuzzerState, bt);
+                    outBuzzerBytes[0] = (Byte)(this.chkBuzzerOutBuzzerState.Checked ? 1 : 0);
+                    outBuzzerBytes[1] = Byte.Parse(this.txtBuzzerOutBuzzerBeepTimes.Text);
+                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_BuzzerOutBuzzerState, outBuzzerBytes);
                     if (bl_IsToDevReadSetKeyRes)
                     {
                         bl_DevReadSetKeyRes = this.cmdKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, true, ref iSKRState);
@@ -1489,12 +1489,12 @@ namespace BRITETO.Printer.Settings
                 }
 
                 if (GlobalCmnVar.ContainsBritetoName(Maticsoft.BLL.GlobalCmnDalnerixVar.ModelName2ModelName(","+ this.printer.ModelName + ","), GlobalConst.FTN_BuzzerC_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY)) {
-                    bt[0] = 0;
-                    bt[1] = 0;
-                    ax = Int16.Parse(this.BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text);
-                    bt[2] = (byte)(ax & 0xFF);
-                    bt[3] = (byte)((ax & 0xFF00) >> 8); 
-                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_BuzzerOutBuzzerState, bt);
+                    outBuzzerBytes[0] = 0;
+                    outBuzzerBytes[1] = 0;
+                    beepingTime = Int16.Parse(this.BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text);
+                    outBuzzerBytes[2] = (byte)(beepingTime & 0xFF);
+                    outBuzzerBytes[3] = (byte)((beepingTime & 0xFF00) >> 8); 
+                    this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_BuzzerOutBuzzerState, outBuzzerBytes);
                     if (bl_IsToDevReadSetKeyRes)
                     {
                         bl_DevReadSetKeyRes = this.cmdKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, true, ref iSKRState);
