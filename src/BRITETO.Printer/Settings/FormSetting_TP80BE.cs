@@ -28,7 +28,7 @@ namespace BRITETO.Printer.Settings
 
         private byte[] bR = new byte[1];
 
-        private int iRL;
+        private int iHandshakingIndex;
 
         private byte M_ParaArea = 1;
 
@@ -422,7 +422,7 @@ namespace BRITETO.Printer.Settings
         {
             //BRITETO ComBon BaudRate
             String sTmpCtlTip = "";
-            Int32 iTestCnt = 3;
+            Int32 iGap = 3;
             //*****
             this.Text = GlobalDalnerixVar.TrimPreLangStrFromTitle1(this.Text);
             //*****
@@ -633,7 +633,7 @@ namespace BRITETO.Printer.Settings
             BuzzerC_txtBuzzerOutBuzzerBeepingTime.Left = txtBuzzerOutBuzzerBeepTimes.Left;
             BuzzerC_txtBuzzerOutBuzzerBeepingTime.Width = txtBuzzerOutBuzzerBeepTimes.Width;
             BuzzerC_lblTip1_BuzzerOutBuzzerBeepingTime.Left = lblTip_BuzzerOutBuzzerBeepTimes.Left;
-            BuzzerC_lblTip2_BuzzerOutBuzzerBeepingTime.Left = lblTip_BuzzerOutBuzzerBeepTimes.Left + lblTip_BuzzerOutBuzzerBeepTimes.Width + iTestCnt;
+            BuzzerC_lblTip2_BuzzerOutBuzzerBeepingTime.Left = lblTip_BuzzerOutBuzzerBeepTimes.Left + lblTip_BuzzerOutBuzzerBeepTimes.Width + iGap;
 
             //
             BuzzerC_grpBuzzerInBuzzerState.Parent = this.grpBuzzerInBuzzerState.Parent;
@@ -798,7 +798,7 @@ namespace BRITETO.Printer.Settings
             SetTip1("");
             //*****
             Int32 iArea = 0;
-            Int32 iTestCnt = 0;
+            Int32 iDictFound = 0;
             String sValueRef = "";
             String sTmpGetVal = "";
             //*****
@@ -854,8 +854,8 @@ namespace BRITETO.Printer.Settings
                 {
                     cmdKey.GetVal((Byte)iArea, Command_Key.PARA_paper_mode, ref bValue);
             sValueRef = bValue.ToString();
-                    sTmpGetVal = GlobalCmnDalnerixVar.DictValue2Caption(sValueRef, M_DictPaperMode, ref iTestCnt);
-                    if (iTestCnt == 1)
+                    sTmpGetVal = GlobalCmnDalnerixVar.DictValue2Caption(sValueRef, M_DictPaperMode, ref iDictFound);
+                    if (iDictFound == 1)
                     {
                         GlobalCmnDalnerixVar.SetComboBoxItemByText(cmbPaperMode, sTmpGetVal);
                     }
@@ -894,10 +894,10 @@ namespace BRITETO.Printer.Settings
                 if (M_ToGet_ComFlowControl)
                 {
                     cmdKey.GetVal((Byte)M_ParaArea, Command_Key.PARA_uart_flow_mode, ref bValue);
-                    iRL = GlobalDalnerixVar.ItemValue2ItemIndex(bValue.ToString(), GlobalDalnerixVar.Handshaking_Values, GlobalDalnerixVar.Handshaking_ItemIndexs, ref iFound);
+                    iHandshakingIndex = GlobalDalnerixVar.ItemValue2ItemIndex(bValue.ToString(), GlobalDalnerixVar.Handshaking_Values, GlobalDalnerixVar.Handshaking_ItemIndexs, ref iFound);
                     if (iFound == 1)
                     {
-                        this.cmbHandshaking.SelectedIndex = iRL;
+                        this.cmbHandshaking.SelectedIndex = iHandshakingIndex;
                     }
                 }
 
@@ -946,8 +946,8 @@ namespace BRITETO.Printer.Settings
             cmdKey.GetVal(M_ParaArea, Command_Key.PARA_cut_buzzer_enable, ref buzzerBBytes, (Byte)buzzerBBytes.Length);
                     this.BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked = buzzerBBytes[0] == 1;
                     sValueRef = buzzerBBytes[1].ToString();
-            sTmpGetVal = GlobalCmnDalnerixVar.DictValue2Caption(sValueRef, M_DictBuzzerType, ref iTestCnt);
-                    if (iTestCnt == 1)
+            sTmpGetVal = GlobalCmnDalnerixVar.DictValue2Caption(sValueRef, M_DictBuzzerType, ref iDictFound);
+                    if (iDictFound == 1)
                     {
                         GlobalCmnDalnerixVar.SetComboBoxItemByText(this.BuzzerB_cmbBuzzerType, sTmpGetVal);
                     }
@@ -1085,13 +1085,13 @@ namespace BRITETO.Printer.Settings
                     byte[] buffer = new byte[] { 27, 28, 38, 32, 86, 49, 32, 103, 101, 116, 118, 97, 108, 32, 34, 100, 101, 99, 111, 100, 101, 34, 13, 10 };
                     printer.WriteData(buffer, buffer.Length);
                     Thread.Sleep(30);
-                    byte[] vs = new byte[2];
-                    printer.ReadData(ref vs);
-                    if (vs[0] == 0x31)
+                    byte[] decodeReply = new byte[2];
+                    printer.ReadData(ref decodeReply);
+                    if (decodeReply[0] == 0x31)
                     {
                         comboBox4.SelectedIndex = 0;
                     }
-                    else if (vs[0] == 0x30)
+                    else if (decodeReply[0] == 0x30)
                     {
                         comboBox4.SelectedIndex = 1;
                     }
@@ -1147,7 +1147,7 @@ namespace BRITETO.Printer.Settings
             Boolean bJg = false;
             String sValueRef = "";
             Int32 iArea = 0;
-            Int32 iTestCnt = 0;
+            Int32 iDictFound = 0;
             String sTmpCtlTip = "";
             //
             SetTip1("");
@@ -1311,8 +1311,8 @@ namespace BRITETO.Printer.Settings
 
                 if (M_ToSet_PaperMode)
                 {
-            sValueRef = GlobalCmnDalnerixVar.DictCaption2Value(cmbPaperMode.Text, M_DictPaperMode, ref iTestCnt);
-                    if (iTestCnt == 1)
+            sValueRef = GlobalCmnDalnerixVar.DictCaption2Value(cmbPaperMode.Text, M_DictPaperMode, ref iDictFound);
+                    if (iDictFound == 1)
                     {
                         iArea = this.Action_GetArea();
                         this.cmdKey.SetVal((Byte)iArea, Command_Key.PARA_paper_mode, Byte.Parse(sValueRef));
@@ -1442,8 +1442,8 @@ namespace BRITETO.Printer.Settings
                     buzzerBBytes[0] = (Byte)(this.BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked ? 1 : 0);
                     sValueRef = this.BuzzerB_cmbBuzzerType.Text;
                     //
-                    sValueRef = GlobalCmnDalnerixVar.DictCaption2Value(BuzzerB_cmbBuzzerType.Text, this.M_DictBuzzerType, ref iTestCnt);
-                    if (iTestCnt == 1)
+                    sValueRef = GlobalCmnDalnerixVar.DictCaption2Value(BuzzerB_cmbBuzzerType.Text, this.M_DictBuzzerType, ref iDictFound);
+                    if (iDictFound == 1)
                     {
                         iBuzzerType = Int32.Parse(sValueRef);
                     }
@@ -1556,8 +1556,8 @@ namespace BRITETO.Printer.Settings
                 
                 if (GlobalConst.FormConfigurationPrinting_TP80BE.Contains("," + printer.ModelName + ","))
                 {
-                    string result = comboBox4.Text;
-                    if (result == "开启")
+                    string utf8Mode = comboBox4.Text;
+                    if (utf8Mode == "开启")
                     {
 
                         byte[] buffer = new byte[] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 118, 97, 108, 32, 34, 100, 101, 99, 111, 100, 101, 34, 32, 34, 101, 110, 97, 98, 108, 101, 34, 13, 10 };
@@ -1565,7 +1565,7 @@ namespace BRITETO.Printer.Settings
                         printer.WriteData(buffer, buffer.Length);
 
                     }
-                    else if (result == "关闭")
+                    else if (utf8Mode == "关闭")
                     {
                         byte[] buffer = new byte[] { 27, 28, 38, 32, 86, 49, 32, 115, 101, 116, 118, 97, 108, 32, 34, 100, 101, 99, 111, 100, 101, 34, 32, 34, 100, 105, 115, 97, 98, 108, 101, 34, 13, 10 };
 
@@ -1692,7 +1692,7 @@ namespace BRITETO.Printer.Settings
         {
             Int32 iJg = 0;
             String sValueRef = "";
-            String sAaa = "";
+            String sCaption = "";
             if (tmpfAryByte4_BuzzerC_OfCmdPARABuzzerInBuzzerEnable[0] == 1)
             {
                 BuzzerC_chkBuzzerInBuzzerState.Checked = true;
@@ -1703,10 +1703,10 @@ namespace BRITETO.Printer.Settings
                 BuzzerC_chkBuzzerInBuzzerState.Checked = false;
                 BuzzerC_chkBuzzerOutBuzzerState.Checked = true;
                 sValueRef = tmpfAryByte4_BuzzerC_OfCmdPARABuzzerInBuzzerEnable[0].ToString();
-                sAaa = GlobalCmnDalnerixVar.DictValue2Caption(sValueRef, M_Dict_BuzzerC_BuzzerOutBuzzerType, ref iJg);
+                sCaption = GlobalCmnDalnerixVar.DictValue2Caption(sValueRef, M_Dict_BuzzerC_BuzzerOutBuzzerType, ref iJg);
                 if (iJg == 1)
                 {
-                    GlobalCmnDalnerixVar.SetComboBoxItemByText(BuzzerC_cmbBuzzerOutBuzzerType, sAaa);
+                    GlobalCmnDalnerixVar.SetComboBoxItemByText(BuzzerC_cmbBuzzerOutBuzzerType, sCaption);
                 }
             }
             else
@@ -1739,13 +1739,13 @@ namespace BRITETO.Printer.Settings
             }
         }
 
-        private bool CheckTheData_WhenClickBtnSetAdA(ref String tmpvTipStr)
+        private bool CheckTheData_WhenClickBtnSetAdA(ref String tmpfTipStr)
         {
             bool bRef = false;
-            tmpvTipStr = "";
+            tmpfTipStr = "";
             //
             if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY) {
-                if (CheckTheData_AdThreshold(ref tmpvTipStr) == false) {
+                if (CheckTheData_AdThreshold(ref tmpfTipStr) == false) {
                     return false;
                 }
             }
@@ -1758,22 +1758,22 @@ namespace BRITETO.Printer.Settings
         private bool CheckTheData_AdThreshold(ref String tmpfTipStr)
         {
             bool bRef = false;
-            Int32 iAaa = 0;
+            Int32 iAdThreshold = 0;
             Boolean bParsed = false;
             tmpfTipStr = "";
             //
             if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY) {
-                if (Int32.TryParse(this.txtAdThreshold.Text, out iAaa) == false) {
+                if (Int32.TryParse(this.txtAdThreshold.Text, out iAdThreshold) == false) {
                     tmpfTipStr = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00010022_12, "{0}", GlobalLangVar.SLang_All_00210131_11);
                     return false;
                 }
                 if (GlobalConst.FTN_CheckADOrADFStyle__02_From_300_To_3700.Contains("," + printer.ModelName + ",")) {
-                    bParsed = Int32.TryParse(this.txtAdThreshold.Text, out iAaa);
+                    bParsed = Int32.TryParse(this.txtAdThreshold.Text, out iAdThreshold);
                     if (bParsed == false) {
                         tmpfTipStr = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00010022_12, "{0}", GlobalLangVar.SLang_All_00210131_11);
                         return false;
                     } else {
-                        if ((iAaa < AdThreshold_ValueMin) || (iAaa > AdThreshold_ValueMax)) {
+                        if ((iAdThreshold < AdThreshold_ValueMin) || (iAdThreshold > AdThreshold_ValueMax)) {
                             tmpfTipStr = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00010021_11, "{0}", GlobalLangVar.SLang_All_00210131_11);
                             tmpfTipStr = GlobalCmnVar.StringFullReplace(tmpfTipStr, "{1}", AdThreshold_ValueMin.ToString());
                             tmpfTipStr = GlobalCmnVar.StringFullReplace(tmpfTipStr, "{2}", AdThreshold_ValueMax.ToString());
