@@ -164,8 +164,7 @@ namespace BRITETO.Printer.Settings
         }
         public void InitLanguage_SetShow_Com(string tmpfBritetoName)
         {
-            bool bCommVisible = false;
-            bCommVisible = Get_tabpUserParaComm_Visible();
+            bool bCommVisible = Get_tabpUserParaComm_Visible();
             if (bCommVisible == false)
             {
                 GlobalCmnVar.SetTabControlPageVisible(tabcA, tabpUserParaA, false);
@@ -778,9 +777,7 @@ namespace BRITETO.Printer.Settings
 
         private int Action_GetArea()
         {
-            Int32 iArea;
-            iArea = GlobalDalnerixVar.Area;
-            return iArea;
+            return GlobalDalnerixVar.Area;
         }
 
         private void btnGet_Click(object sender, EventArgs e)
@@ -790,8 +787,7 @@ namespace BRITETO.Printer.Settings
             String sMsg = "";
 
             //
-            Boolean ad_before = false;
-            Boolean ad_after = false;
+            Boolean ad_ok = false;
             String ad_tip = "";
             //
             this.btnSet.Enabled = false;
@@ -865,35 +861,35 @@ namespace BRITETO.Printer.Settings
                 //BRITETO ComBon BaudRate
                 if (M_ToGet_ComBaudRate)
                 {
-                    cmdKey.GetVal((Byte)M_ParaArea, Command_Key.PARA_uart_baudrate, ref iValue);
+                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_uart_baudrate, ref iValue);
                     this.cmbBaudRate.Text = iValue.ToString();
                 }
 
                 //BRITETO ComBon DataBit
                 if (M_ToGet_ComDataBit)
                 {
-                    cmdKey.GetVal((Byte)M_ParaArea, Command_Key.PARA_uart_databits, ref bValue);
+                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_uart_databits, ref bValue);
                     this.cmbDataLength.Text = bValue.ToString();
                 }
 
                 //BRITETO ComBon StopBit
                 if (M_ToGet_ComStopBit)
                 {
-                    cmdKey.GetVal((Byte)M_ParaArea, Command_Key.PARA_uart_stopbits, ref bValue);
-                    this.comboBox6.SelectedIndex = (Int32)bValue;
+                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_uart_stopbits, ref bValue);
+                    this.comboBox6.SelectedIndex = bValue;
                 }
 
                 //BRITETO ComBon ParityCheck
                 if (M_ToGet_ComParityCheck)
                 {
-                    cmdKey.GetVal((Byte)M_ParaArea, Command_Key.PARA_uart_parity, ref bValue);
+                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_uart_parity, ref bValue);
                     this.cmbParitySelecttion.SelectedIndex = bValue;
                 }
 
                 //BRITETO ComBon FlowControl
                 if (M_ToGet_ComFlowControl)
                 {
-                    cmdKey.GetVal((Byte)M_ParaArea, Command_Key.PARA_uart_flow_mode, ref bValue);
+                    cmdKey.GetVal(M_ParaArea, Command_Key.PARA_uart_flow_mode, ref bValue);
                     iHandshakingIndex = GlobalDalnerixVar.ItemValue2ItemIndex(bValue.ToString(), GlobalDalnerixVar.Handshaking_Values, GlobalDalnerixVar.Handshaking_ItemIndexs, ref iFound);
                     if (iFound == 1)
                     {
@@ -1069,9 +1065,8 @@ namespace BRITETO.Printer.Settings
                     this.txtAdThreshold.Text = iAdThreshold.ToString();
                 }
                 //
-                ad_after = this.Action_DoGet_AdA(false, ref ad_tip);
-                ad_before = ad_after;
-                if (ad_before == true) {
+                ad_ok = this.Action_DoGet_AdA(false, ref ad_tip);
+                if (ad_ok == true) {
                     this.btnSet.Enabled = true;
                 } else {
                     if (string.IsNullOrEmpty(ad_tip) == false) {
@@ -1385,7 +1380,7 @@ namespace BRITETO.Printer.Settings
   
 
                 //
-                this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_character_code_page, (Byte)Byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
+                this.cmdKey.SetVal(M_ParaArea, Command_Key.PARA_character_code_page, Byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
                 if (bl_IsToDevReadSetKeyRes) {
                     bl_DevReadSetKeyRes = this.cmdKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page, true, ref iSKRState);
                 }
@@ -1669,7 +1664,6 @@ namespace BRITETO.Printer.Settings
         }
         private bool CheckTheData(ref String tmpfTipStr)
         {
-            bool bRef = false;
             tmpfTipStr = "";
             //
             if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY) {
@@ -1684,8 +1678,7 @@ namespace BRITETO.Printer.Settings
                 return false;
             }
             //
-            bRef = true;
-            return bRef;
+            return true;
         }
 
         private void Act_DevDataToShow_01(byte[] tmpfAryByte4_BuzzerC_OfCmdPARABuzzerInBuzzerEnable)
@@ -1741,7 +1734,6 @@ namespace BRITETO.Printer.Settings
 
         private bool CheckTheData_WhenClickBtnSetAdA(ref String tmpfTipStr)
         {
-            bool bRef = false;
             tmpfTipStr = "";
             //
             if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY) {
@@ -1750,14 +1742,12 @@ namespace BRITETO.Printer.Settings
                 }
             }
             //
-            bRef = true;
-            return bRef;
+            return true;
         }
 
         
         private bool CheckTheData_AdThreshold(ref String tmpfTipStr)
         {
-            bool bRef = false;
             Int32 iAdThreshold = 0;
             Boolean bParsed = false;
             tmpfTipStr = "";
@@ -1783,8 +1773,7 @@ namespace BRITETO.Printer.Settings
                 }
             }
             //
-            bRef = true;
-            return bRef;
+            return true;
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -2045,11 +2034,9 @@ namespace BRITETO.Printer.Settings
 
             //
             Boolean bSuccessGet_btnGetAdA = false;
-            Boolean bl_IsToDevReadSetKeyRes = false;
             String sTmpCtlTip = "";
                 bSuccessGet_btnGetAdA = this.Action_DoGet_AdA(false, ref sTmpCtlTip);
-                bl_IsToDevReadSetKeyRes = bSuccessGet_btnGetAdA;
-                if ((bl_IsToDevReadSetKeyRes == false) && (string.IsNullOrEmpty(sTmpCtlTip) == false)) {
+                if ((bSuccessGet_btnGetAdA == false) && (string.IsNullOrEmpty(sTmpCtlTip) == false)) {
                     GlobalCmnVar.ShowDefMsg(sTmpCtlTip);
                 }
             } catch (Exception ex) {
