@@ -68,8 +68,3 @@ namespace Maticsoft.ControlUnity
         }
     }
 }
-
-namespace BRITETO.BarCode
-{
-    // FormSetting_TP80BE 引用了这个命名空间, 但没有用到其中的东西
-}

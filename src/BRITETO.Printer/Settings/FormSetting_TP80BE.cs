@@ -1,4 +1,3 @@
-using BRITETO.BarCode;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
