@@ -1105,20 +1105,20 @@ namespace BRITETO.Printer.Settings
             }
         }
 
-        public byte[] intToByte(int res)
+        public byte[] intToByte(int value)
         { //将int数值转换为占四个字节的byte数组，本方法适用于(低位在前，高位在后)的顺序
             byte[] targets = new byte[4];
-            targets[0] = (byte)(res & 0xff);
-            targets[1] = (byte)((res >> 8) & 0xff);
-            targets[2] = (byte)((res >> 16) & 0xff);
-            targets[3] = (byte)(res >> 24);
+            targets[0] = (byte)(value & 0xff);
+            targets[1] = (byte)((value >> 8) & 0xff);
+            targets[2] = (byte)((value >> 16) & 0xff);
+            targets[3] = (byte)(value >> 24);
             return targets;
         }
-        private byte[] Int2Byte(int a)
+        private byte[] Int2Byte(int value)
         {
             byte[] bytes = new byte[2];
-            bytes[0] = (byte)(a >> 8);
-            bytes[1] = (byte)a;
+            bytes[0] = (byte)(value >> 8);
+            bytes[1] = (byte)value;
             return bytes;
         }
         private void btnOK_Click(object sender, EventArgs e)
