@@ -777,7 +777,7 @@ namespace BRITETO.Printer
 
             int length;
             int currentPosition;
-            int i, j, m;
+            int j, m;
 
             if (GlobalUtilityVar.GIsDebug)
             {
@@ -820,7 +820,6 @@ namespace BRITETO.Printer
         {
             string[] aryTmp = null;
             string[] strsAddTo_Demo = null;
-            string[] aryTmp02;
 
             int length;
             int currentPosition;
