@@ -1339,7 +1339,7 @@ namespace BRITETO.Printer.Settings
             this.Name = "FormSetting_TP80BE";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.Load += new System.EventHandler(this.FormSetting_Deli_801_Load);
+            this.Load += new System.EventHandler(this.FormSetting_TP80BE_Load);
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
             this.groupBox6.ResumeLayout(false);

@@ -684,7 +684,7 @@ namespace BRITETO.Printer.Settings
             }
         }
 
-        private void FormSetting_Deli_801_Load(object sender, EventArgs e)
+        private void FormSetting_TP80BE_Load(object sender, EventArgs e)
         {
             this.label17.Text = GlobalLangVar.SLang_All_00210220_11;
             this.comboBox10.Items.Clear();
