@@ -49,7 +49,7 @@ namespace BRITETO.Printer
         }
 
         /// <summary>
-        /// HPRTTPYEFTNCALL-- Function Name
+        /// 机型 tmpfModelName 是否有功能 tmpfFTNNo; tmpfFTNStr 为有该功能的机型清单
         /// </summary>
         public static bool GetFTNIsByTCMO(string tmpfTTName, string tmpfCoName, string tmpfModelName, string tmpfFTNNo, ref string tmpfFTNStr)
         {
