@@ -31,6 +31,6 @@ namespace BRITETO.ProvideBase
         public int CurrentFilePackageNo { get; set; }
         public long CurrentDownloadSize { get; set; }
         public string ErrorMessage { get; set; }
-        public Exception OccuredException { get; set; }
+        public Exception OccurredException { get; set; }
     }
 }

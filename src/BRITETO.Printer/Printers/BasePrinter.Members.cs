@@ -147,7 +147,7 @@ namespace BRITETO.Printer
 			}
 		}
 
-		public void InitPortForDownloadFonts()
+		public void InitPortForDownload()
 		{
 			OpenPort();
 		}

@@ -28,7 +28,7 @@ namespace BRITETO.Printer
 			{
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
 				downloadNoticeEventArgs.ErrorMessage = PrinterConfigure.ResourceMine.NoSelectedFiles;
-				downloadNoticeEventArgs.OccuredException = null;
+				downloadNoticeEventArgs.OccurredException = null;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				return false;
 			}
@@ -55,7 +55,7 @@ namespace BRITETO.Printer
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				if (!isOpen)
 				{
-					this.InitPortForDownloadFonts();
+					this.InitPortForDownload();
 				}
 				else
 				{
@@ -274,7 +274,7 @@ namespace BRITETO.Printer
 				{
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
 					downloadNoticeEventArgs.ErrorMessage = ((ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message);
-					downloadNoticeEventArgs.OccuredException = ex;
+					downloadNoticeEventArgs.OccurredException = ex;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
 					return false;
 				}
@@ -306,7 +306,7 @@ namespace BRITETO.Printer
 			{
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
 				downloadNoticeEventArgs.ErrorMessage = PrinterConfigure.ResourceMine.NoSelectedFiles;
-				downloadNoticeEventArgs.OccuredException = null;
+				downloadNoticeEventArgs.OccurredException = null;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				return false;
 			}
@@ -328,7 +328,7 @@ namespace BRITETO.Printer
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				if (!isOpen)
 				{
-					this.InitPortForDownloadFonts();
+					this.InitPortForDownload();
 				}
 				else
 				{
@@ -568,7 +568,7 @@ namespace BRITETO.Printer
 				{
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
 					downloadNoticeEventArgs.ErrorMessage = ((ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message);
-					downloadNoticeEventArgs.OccuredException = ex;
+					downloadNoticeEventArgs.OccurredException = ex;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
 					return false;
 				}
@@ -600,7 +600,7 @@ namespace BRITETO.Printer
 			{
 				downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
 				downloadNoticeEventArgs.ErrorMessage = PrinterConfigure.ResourceMine.NoSelectedFiles;
-				downloadNoticeEventArgs.OccuredException = null;
+				downloadNoticeEventArgs.OccurredException = null;
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				return false;
 			}
@@ -627,7 +627,7 @@ namespace BRITETO.Printer
 				this.FireDownloadEvent(downloadNoticeEventArgs);
 				if (!isOpen)
 				{
-					this.InitPortForDownloadFonts();
+					this.InitPortForDownload();
 				}
 				else
 				{
@@ -790,7 +790,7 @@ namespace BRITETO.Printer
 				{
 					downloadNoticeEventArgs.EventType = DownloadNoticeEventType.Error;
 					downloadNoticeEventArgs.ErrorMessage = ((ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message);
-					downloadNoticeEventArgs.OccuredException = ex;
+					downloadNoticeEventArgs.OccurredException = ex;
 					this.FireDownloadEvent(downloadNoticeEventArgs);
 					return false;
 				}
