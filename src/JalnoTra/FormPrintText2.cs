@@ -473,12 +473,6 @@ namespace JalnoTra
 
             string[] hexInfoArry = txtinfo.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
-            foreach (string ss in hexInfoArry)
-            {
-                ss.Replace("0x", " ");
-                string reple = string.Format("0x{0}", ss);
-            }
-
             foreach (string str in hexInfoArry)
             {
                 ivalue = Convert.ToInt32(str, 16);
