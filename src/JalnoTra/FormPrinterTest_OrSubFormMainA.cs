@@ -373,15 +373,15 @@ namespace JalnoTra
                             System.Threading.Thread.Sleep(20);
 
                             int mA_len = 0;
-                            for (int i1_number = 256; i1_number > 0; i1_number -= 1024)
+                            for (int remaining = 256; remaining > 0; remaining -= 1024)
                             {
-                                if (i1_number > 1024)
+                                if (remaining > 1024)
                                 {
                                     mA_len = 1024;
                                 }
                                 else
                                 {
-                                    mA_len = i1_number;
+                                    mA_len = remaining;
                                 }
 
                                 byte[] lpBuf_1024 = new byte[mA_len];
